@@ -1,0 +1,1011 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Security;
+using System.Security.Cryptography.X509Certificates;
+using System.Windows.Forms;
+using System.Drawing;
+namespace Euchre
+{
+    public partial class Main_Window : Form
+    {
+        public delegate void ChangedEventHandler(object sender, EventArgs e);
+        public event ChangedEventHandler playerPassed;
+        public event ChangedEventHandler playerOrdered;
+        public event ChangedEventHandler playerCalled;
+        public event ChangedEventHandler playACard;
+        public event ChangedEventHandler trickEnded;
+        public event ChangedEventHandler handEnded;
+        public event ChangedEventHandler gameEnded;
+        private string SFILE = (FILELOC + @"\Settings.esf");
+        private string DFILE = (FILELOC + @"\Stats.edf");
+        private string TSTATSFILE = (FILELOC + @"\tempStats.eal");
+        private string STREAKFILE = FILELOC + @"\Streaks.edf";
+        private string SAVEFILE = (FILELOC + @"\Save Game.esg");
+        private string HANDFILE = (FILELOC + @"\Last Hand Played.txt");
+        private string ACHFILE = FILELOC + @"\list.eal";
+        private string VERFILE = FILELOC + @"\Version.txt";
+        private EuchrePlayer[] players = new EuchrePlayer[4];
+        private EuchreCard[] playerCard = new EuchreCard[4];
+        private EuchreCard upCard = new EuchreCard(0, 0, false);
+        private EuchreCard[] playedCard = new EuchreCard[4];
+
+        private int seed = (int)(DateTime.Now.Ticks);
+        private EuchreDeck deck = new EuchreDeck();
+        private int team1ScoreSuit = 2;
+        private int team2ScoreSuit = 1;
+
+        private int trump = -1;
+        private int rounds = 4;
+
+        private int callSuit = -1;
+
+        private int humanPlayers = 1;
+
+        private int dealer = 1;
+        private int playTo = 10;
+        private int aloneEuchrePoints = 2;
+
+        private string team1Name = "Team 1";
+        private string team2Name = "Team 2";
+        
+        private int farmers = 2;
+
+        //Current player
+
+        private int playerNum = 1;
+        private int cardNum = -1;
+        
+        //Modules
+
+        //Track trump played
+        private bool[] trumpPlayed = new bool[7];
+        private bool[] trumpHas = new bool[7];
+
+        //Track Suits played 
+        private bool[] suitPlayed = new bool[4];
+        private bool[][] playedOff = new bool[4][];
+        private bool[] hasNoTrump = new bool[4];
+
+        //Sets the trick number from 1 to 5
+        private int trick = 1;
+       
+        // Sets if the player is trying to take the lead
+        
+        private bool lead = true;
+        
+        // The winning message of the board
+        
+        private string winMsg = "";
+        
+        //Stores the highest valued card in a trick
+
+        private int highestCard = -1;
+        
+        //Stores the highest valued trump card for a trick
+
+        private int highestTrumpCard = -1;
+
+        private int lastCardNum = -1;
+
+        //Check which modules should call it
+
+        private string callingfunction = "";
+        private Timer waitTimer = new Timer();
+        private WebClient updater = new WebClient();
+
+        //Link to the current version of the program.
+        private Uri VerFileURI = new Uri("http://updates.example/Euchre/Current%20Version.txt");
+        //Link to the development version of the program.
+        private Uri DevVerFileURI = new Uri("http://updates.example/Euchre/Dev%20Version.txt");
+        //Link to the beta version of the program.
+        private Uri BetaVerFileURI = new Uri("http://updates.example/Euchre/Beta%20Version.txt");
+        //Gets the version of the program.
+        private string version = Application.ProductVersion.ToString();
+        
+        //The Main_Window modules
+
+        public Main_Window()
+        {
+            InitializeComponent();
+            c1Location = new Point(p1c1.Location.X, p1c1.Location.Y);
+            c2Location = new Point(p1c2.Location.X, p1c2.Location.Y);
+            c3Location = new Point(p1c3.Location.X, p1c3.Location.Y);
+            c4Location = new Point(p1c4.Location.X, p1c4.Location.Y);
+            c5Location = new Point(p1c5.Location.X, p1c5.Location.Y);
+            this.Resize += new EventHandler(MW_Resize);
+            this.MouseMove += new MouseEventHandler(MW_MouseMove);
+            this.Paint += new PaintEventHandler(MW_Paint);
+            this.Load += new EventHandler(MW_Load);
+            playerPassed += new ChangedEventHandler(MW_playerPassed);
+            playerOrdered += new ChangedEventHandler(MW_playerOrdered);
+            playerCalled += new ChangedEventHandler(MW_playerCalled);
+            playACard += new ChangedEventHandler(MW_playACard);
+            trickEnded += new ChangedEventHandler(MW_trickEnd);
+            handEnded += new ChangedEventHandler(MW_handEnd);
+            gameEnded += new ChangedEventHandler(MW_gameEnd);
+            welcomeBox.GotFocus += new EventHandler(RTBox_GotFocus);
+            waitTimer.Tick += new EventHandler(waitTimer_Elapsed);
+
+
+            generator = new Random(seed);
+
+            //Initializing Players and Cards
+
+            for (int i = 0; i < 4; i++)
+            {
+                players[i] = new EuchrePlayer();
+            }
+            
+            //Initialize Modules
+            for (int i = 0; i < 4; i++)
+            {
+                hasNoTrump[i] = false;
+                suitPlayed[i] = false;
+                playedOff[i] = new bool[4];
+                for (int j = 0; j < 4; j++)
+                {
+                    playedOff[i][j] = false;
+                }
+            }
+            for (int i = 0; i < 7; i++)
+            {
+                trumpHas[i] = false;
+                trumpPlayed[i] = false;
+            }
+            for (int i = 0; i < 4; i++)
+            {
+                playerCard[i] = new EuchreCard(0, 0, false);
+                playedCard[i] = new EuchreCard(0, 0, false);
+            }
+
+            //Read the data files containing the stats, streaks, settings and achievements
+
+            readData();
+            readStreaks();
+            readSettings();
+            readAch();
+
+            //Check if there's a saved game
+
+            if (File.Exists(SAVEFILE))
+            {
+                savedGame = true;
+            }
+        }
+        
+        //Functions
+        
+        private void displayUpCard(bool disp = true)
+        {
+            if (disp)
+            {
+                switch (dealer)
+                {
+                    case 1:
+                        {
+                            p1DealBox.Image = upCard.display(cardBack, aceOfSpades);
+                            p1DealBox.Visible = true;
+                            p1DealBox.Refresh();
+                        }
+                        break;
+                    case 2:
+                        {
+                            p2DealBox.Image = upCard.display(cardBack, aceOfSpades);
+                            p2DealBox.Visible = true;
+                            p2DealBox.Refresh();
+                        }
+                        break;
+                    case 3:
+                        {
+                            p3DealBox.Image = upCard.display(cardBack, aceOfSpades);
+                            p3DealBox.Visible = true;
+                            p3DealBox.Refresh();
+                        }
+                        break;
+                    case 4:
+                        {
+                            p4DealBox.Image = upCard.display(cardBack, aceOfSpades);
+                            p4DealBox.Visible = true;
+                            p4DealBox.Refresh();
+                        }
+                        break;
+                }
+            }
+            else
+            {
+                p1DealBox.Image = null;
+                p1DealBox.Visible = false;
+                p2DealBox.Visible = false;
+                p2DealBox.Image = null;
+                p3DealBox.Visible = false;
+                p3DealBox.Image = null;
+                p4DealBox.Visible = false;
+                p4DealBox.Image = null;
+            }
+        }
+        public void displayGame()
+        {
+            
+            //Display the dealerlabel and clear any winning messages 
+            //if there is a current game going.
+            dealerBox.Text = players[dealer - 1].name;
+            
+            if (calling || ordering)
+            {
+                this.displayUpCard();
+            }
+            if (!this.cardsHighlighted)
+            {
+                displayP1Cards();
+            }
+
+            displayP2Cards();
+            displayP3Cards();
+            displayP4Cards();
+            p1NameBox.Text = players[0].name;
+            p2NameBox.Text = players[1].name;
+            p3NameBox.Text = players[2].name;
+            p4NameBox.Text = players[3].name;
+            
+            if (currentGame)
+            {
+                
+                displayScore();
+
+                displayTricks();
+
+                if (trump != -1)
+                {
+                    callerBox.Text = players[caller - 1].name;
+                }
+
+                if (team1Score < playTo && team2Score < playTo)
+                {
+                    if (dealer == 1)
+                    {
+                        p1DealDisp.Visible = true;
+                        p2DealDisp.Visible = false;
+                        p3DealDisp.Visible = false;
+                        p4DealDisp.Visible = false;
+                    }
+                    else if (dealer == 2)
+                    {
+                        p1DealDisp.Visible = false;
+                        p2DealDisp.Visible = true;
+                        p3DealDisp.Visible = false;
+                        p4DealDisp.Visible = false;
+                    }
+                    else if (dealer == 3)
+                    {
+                        p1DealDisp.Visible = false;
+                        p2DealDisp.Visible = false;
+                        p3DealDisp.Visible = true;
+                        p4DealDisp.Visible = false;
+                    }
+                    else if (dealer == 4)
+                    {
+                        p1DealDisp.Visible = false;
+                        p2DealDisp.Visible = false;
+                        p3DealDisp.Visible = false;
+                        p4DealDisp.Visible = true;
+                    }
+
+                }
+               
+            }
+            for (int i = 0; i < 4; i++)
+            {
+                if (playerCard[i].suit != 0)
+                {
+                    playerCard[i].faceup = true; 
+                    switch (i)
+                    {
+                        case 0:
+                            {
+                                p1PlayedBox.Visible = true;
+                                p1PlayedBox.Image = playerCard[i].display(cardBack, aceOfSpades);
+                            }
+                            break;
+                        case 1:
+                            {
+                                p2PlayedBox.Visible = true;
+                                p2PlayedBox.Image = playerCard[i].display(cardBack, aceOfSpades);
+                            }
+                            break;
+                        case 2:
+                            {
+                                p3PlayedBox.Visible = true;
+                                p3PlayedBox.Image = playerCard[i].display(cardBack, aceOfSpades);
+
+                            }
+                            break;
+                        case 3:
+                            {
+                                p4PlayedBox.Visible = true;
+                                p4PlayedBox.Image = playerCard[i].display(cardBack, aceOfSpades);
+
+                            }
+                            break;
+
+                    }
+                }
+            }
+            if (reneged)
+            {
+                if (!this.cardsHighlighted)
+                {
+                    this.Refresh();
+                    this.highlightCards(0);
+                    this.cardsHighlighted = true;
+                }
+                
+            }
+            else
+            {
+                this.Refresh();
+                this.cardsHighlighted = false;
+            }
+        }
+        private void newGame()
+        {
+            waitTimer.Enabled = false;
+            bool ans = true;
+            saveGameToolStripMenuItem.Enabled = true;
+            comebackSetup = false;
+            handCount = 0;
+            team1EuchredCount = 0;
+            team2EuchredCount = 0;
+            if (currentGame)
+            {
+                DialogResult dialog = MessageBox.Show("Are you sure you want to quit the current game and start a " +
+                    "new game?\n\nThis will also reset any current winning streak.", "Confirm New Game", MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
+                    MessageBoxDefaultButton.Button2);
+                if (dialog == DialogResult.Yes)
+                {
+                    ans = true;
+                    team1CurStreak = 0;
+                    writeStreaks();
+
+                }
+                else if (dialog == DialogResult.No)
+                {
+                    ans = false;
+                    waitTime();
+                }
+
+            }
+            if (ans)
+            {
+                clearTempStats();
+                //Resets scores and ticks
+
+                team1Score = 0;
+                team2Score = 0;
+
+                //Resets alone statistics
+                t1AloneAtt = 0;
+                t1AloneWon = 0;
+                t2AloneAtt = 0;
+                t2AloneWon = 0;
+                alone = false;
+
+                //Displays basic gametable UI and hides unnecessary items
+                this.welcomeBox.Visible = false;
+                this.welcomeMessage.Visible = false;
+                this.messageOK.Visible = false;
+                this.messageOK.Enabled = false;
+                this.p1DealBox.Visible = false;
+                this.p2DealBox.Visible = false;
+                this.p3DealBox.Visible = false;
+                this.p4DealBox.Visible = false;
+                this.invalidateTrumpButtons();
+                this.invalidateYesNo();
+                this.aloneBox.Visible = false;
+                this.aloneBox.Enabled = false;
+
+                //Displays information needed for the game of euchre
+
+                this.currentGame = true;
+                this.handBox.Visible = true;
+                this.p1NameBox.Visible = true;
+                this.p2NameBox.Visible = true;
+                this.p3NameBox.Visible = true;
+                this.p4NameBox.Visible = true;
+                this.p1c1.Visible = true;
+                this.p1c2.Visible = true;
+                this.p1c3.Visible = true;
+                this.p1c4.Visible = true;
+                this.p1c5.Visible = true;
+                this.p2c1.Visible = true;
+                this.p2c2.Visible = true;
+                this.p2c3.Visible = true;
+                this.p2c4.Visible = true;
+                this.p2c5.Visible = true;
+                this.p3c1.Visible = true;
+                this.p3c2.Visible = true;
+                this.p3c3.Visible = true;
+                this.p3c4.Visible = true;
+                this.p3c5.Visible = true;
+                this.p4c1.Visible = true;
+                this.p4c2.Visible = true;
+                this.p4c3.Visible = true;
+                this.p4c4.Visible = true;
+                this.p4c5.Visible = true;
+                this.dealerLabel.Visible = true;
+                this.team2GamesLabel.Visible = true;
+                this.team1GamesLabel.Visible = true;
+                this.gamesWonBox.Visible = true;
+                this.team1GamesBox.Visible = true;
+                this.team2GamesBox.Visible = true;
+                this.team1ScoreLabel.Visible = true;
+                this.team2ScoreLabel.Visible = true;
+                this.team1ScoreBox.Visible = true;
+                this.team2ScoreBox.Visible = true;
+                this.team1TricksLabel.Visible = true;
+                this.team2TricksLabel.Visible = true;
+                this.team1TricksBox.Visible = true;
+                this.team2TricksBox.Visible = true;
+
+                this.dealerBox.Visible = true;
+                this.winMessageBox.Visible = false;
+                this.trumpLabel.Visible = false;
+                this.trumpBox.Visible = false;
+                this.callerBox.Visible = false;
+                this.callerLabel.Visible = false;
+                team1GamesBox.Text = team1Games.ToString();
+                team2GamesBox.Text = team2Games.ToString();
+                this.quitToolStripMenuItem.Enabled = true;
+                displayScore();
+
+                dealer = generator.Next(1, 5);
+                playerNum = nextPlayer(dealer);
+                players[0].human = true;
+                this.newHand();
+            }
+        }
+        private void isFarmers(int playerNum)
+        {
+            bool hands = false;
+            bool pic = false;
+            bool hasTrump = false;
+            int numAces = 0;
+            //Variable that stores the playerNum that equals the current player's partner.
+            int partner = players[playerNum - 1].getPartner();
+            if (alone && caller == partner)
+            {
+                redeal = false;
+            }
+            else if (farmers == 1)
+            {
+                redeal = false;
+            }
+            else if (farmers == 2)
+            {
+
+                for (int i = 0; i < 5; i++)
+                {
+                    if (players[playerNum - 1].getCard(i).value == 14)
+                    {
+                        numAces++;
+                    }
+                    else if (players[playerNum - 1].getCard(i).value > 10)
+                    {
+                        pic = true;
+                    }
+                }
+                if (numAces <= 1)
+                {
+                    hands = true;
+                }
+                if (hands && !pic)
+                {
+                    redeal = true;
+
+                }
+            }
+            else if (farmers == 3)
+            {
+                for (int i = 0; i < 5; i++)
+                {
+                    if (players[playerNum - 1].getCard(i).value == 14)
+                    {
+                        numAces++;
+                    }
+                    else if (players[playerNum - 1].getCard(i).value > 10)
+                    {
+                        pic = true;
+                    }
+                    else if (players[playerNum - 1].getCard(i).getEuchreSuit(trump) == trump)
+                    {
+                        hasTrump = true;
+                    }
+                }
+                if (numAces > 0)
+                {
+                    hands = true;
+                }
+                if (!hands && !pic && !hasTrump)
+                {
+                    redeal = true;
+                }
+            }
+
+            if (players[playerNum - 1].human && redeal == true)
+            {
+                this.messageBox.Text = "You have a farmer's hand. Would you like a re-deal?";
+                this.yesNoBox();
+            }
+            else if (redeal == true)
+            {
+                players[playerNum - 1].sortHand(0);
+                players[playerNum - 1].setFaceUp(true);
+                messageBox.Text = players[playerNum - 1].name + " has a farmer's hand and would " +
+                        "like a re-deal.\nThe hand has been revealed to show the farmer's hand.";
+                OKNum = 4;
+                switch (playerNum)
+                {
+                    case 1:
+                        {
+                            p1Farmers++;
+                            t1Farmers++;
+                            displayP1Cards();
+                        }
+                        break;
+                    case 2:
+                        {
+                            p2Farmers++;
+                            t2Farmers++;
+                            displayP2Cards();
+                        }
+                        break;
+                    case 3:
+                        {
+                            p3Farmers++;
+                            t1Farmers++;
+                            displayP3Cards();
+                        }
+                        break;
+                    case 4:
+                        {
+                            p4Farmers++;
+                            t2Farmers++;
+                            displayP4Cards();
+                        }
+                        break;
+                }
+                this.pauseForOK();
+            }
+        }
+        
+        //Returns the player number of the next player
+
+        public int nextPlayer(int playerNum)
+        {
+            //If there is a player who is going alone, sit out that player
+            if (alone)
+            {
+                if (caller == 1 && playerNum == 2)
+                {
+                    playerNum = 4;
+                }
+                else if (caller == 2 && playerNum == 3)
+                {
+                    playerNum = 1;
+                }
+                else if (caller == 3 && playerNum == 4)
+                {
+                    playerNum = 2;
+                }
+                else if (caller == 4 && playerNum == 1)
+                {
+                    playerNum = 3;
+                }
+                else if (playerNum < 4)
+                {
+                    playerNum++;
+                }
+                else
+                {
+                    playerNum = 1;
+                }
+
+            }
+            //Else cycle through the player number
+            else if (playerNum < 4)
+            {
+                playerNum++;
+            }
+            else
+            {
+                playerNum = 1;
+            }
+            return playerNum;
+        }
+        //Exit the game, automatically prompting a warning if there's a current
+        //game in progress, promoting the user to save his/her game,
+        //posing a threat to their winning streak.
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            waitTimer.Enabled = false;
+            if (currentGame)
+            {
+                DialogResult dialog = MessageBox.Show(
+                    "Would you like to save your game before exiting?\n\nYes - Save game and exit\nNo - Exit without saving" +
+                    "\nCancel - Do not exit\n\nNOTE: Exiting without saving will reset any current winning streak.", "Confirm Exit", MessageBoxButtons.YesNoCancel, 
+                    MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                
+                if (dialog == DialogResult.No)
+                {
+                    team1CurStreak = 0;
+                    writeStreaks();
+                    clearTempStats();
+                    currentGame = false;
+                    Application.Exit();
+                }
+                else if (dialog == DialogResult.Cancel)
+                {
+                    waitTime();
+                }
+                else if (dialog == DialogResult.Yes)
+                {
+                    this.saveGame();
+                }
+            }
+            else
+            {
+                currentGame = false;
+                Application.Exit();
+            }
+        }
+        //Same as the exit command, however this was an important add-on because
+        //this was activated when the user clicked the exiting button from the MW_form.
+        //The exit command was tied to the toolstrip button of Exit.
+        private void MW_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            waitTimer.Enabled = false;
+            if (currentGame)
+            {
+                DialogResult dialog = MessageBox.Show("Would you like to save your game before exiting?\n\nYes - Save game and exit" +
+                    "\nNo - Exit without saving\nCancel - Do not exit\n\nNOTE: Exiting without saving will reset any current winning streak.", "Confirm Exit", MessageBoxButtons.YesNoCancel,
+                    MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+
+                if (dialog == DialogResult.No)
+                {
+                    team1CurStreak = 0;
+                    writeStreaks();
+                    clearTempStats();
+                    currentGame = false;
+                    Application.Exit();
+                }
+                else if (dialog == DialogResult.Cancel)
+                {
+                    e.Cancel = true;
+                    waitTime();
+                }
+                else if (dialog == DialogResult.Yes)
+                {
+                    this.saveGame();
+                }
+            }
+            else
+            {
+                currentGame = false;
+                Application.Exit();
+            }
+        }
+        private void MW_Paint(object sender, EventArgs e)
+        {
+            
+            if (savedGame)
+            {
+                savedGame = false;
+                loadGame();
+            }
+
+
+        }
+        //Starts the program, first checking if there's a new release version of the program.
+        private void MW_Load(object sender, EventArgs e)
+        {
+            checkForUpdates(false);
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.waitTimer.Enabled)
+            {
+                waitTimer.Enabled = false;
+            }
+            AboutBox1 about = new AboutBox1();
+            about.ShowDialog();
+            waitTime();
+        }
+
+        private void displayRulesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.waitTimer.Enabled)
+            {
+                waitTimer.Enabled = false;
+            }
+            Help newForm = new Help();
+            newForm.ShowDialog();
+            waitTime();
+        }
+
+        private void MW_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (c1sel)
+            {
+                c2sel = false;
+                c3sel = false;
+                c4sel = false;
+                c5sel = false;
+                if (e.X >= c1Location.X && e.Y >= c1Location.Y && e.Y <= c1Location.Y + 96)
+                {
+                    if (e.X <= c1Location.X + 14 && players[0].numOfCards > 1)
+                    {
+                        this.moveC1Up();
+                    }
+                    else if (!(players[0].numOfCards == 2 && e.Y >= c2Location.Y && e.Y <= c2Location.Y + 96 && e.X <= c2Location.X + 72 && e.Y < c2Location.Y + 96))
+                    {
+                        this.moveAllCardsDown();
+                    }
+                }
+                else
+                {
+                    c1sel = false;
+                    moveAllCardsDown();
+                }
+               
+            }
+            else if (c2sel)
+            {
+                c1sel = false;
+                c3sel = false;
+                c4sel = false;
+                c5sel = false;
+                if (e.X >= c2Location.X && e.Y >= c2Location.Y && e.Y <= c2Location.Y + 96)
+                {
+                    if (e.X <= c2Location.X + 72 && players[0].numOfCards == 2)
+                    {
+                        this.moveC2Up();
+                    }
+            else if (!( players[0].numOfCards == 3 && e.Y >= c3Location.Y && e.Y <= c3Location.Y + 96 && e.X <= c3Location.X + 72 && e.Y < c3Location.Y + 96))
+            {
+                this.moveAllCardsDown();
+            }
+                }
+                else
+                {
+                    c2sel = false;
+                    moveAllCardsDown();
+                }
+                
+            }
+            else if (c3sel)
+            {
+                c2sel = false;
+                c1sel = false;
+                c4sel = false;
+                c5sel = false;
+                if (e.X >= c3Location.X && e.Y >= c3Location.Y && e.Y <= c3Location.Y + 96)
+                {
+                    if (e.X <= c3Location.X + 72 && players[0].numOfCards == 3)
+                    {
+                        this.moveC3Up();
+                    }
+                    else if (!(players[0].numOfCards == 4 && e.Y >= c4Location.Y && e.Y <= c4Location.Y + 96 && e.X <= c4Location.X + 72 && e.Y < c4Location.Y + 96))
+                    {
+
+                        this.moveAllCardsDown();
+                    }
+                }
+                else
+                {
+                    c3sel = false;
+                    moveAllCardsDown();
+                }
+
+            }
+            else if (c4sel)
+            {
+                c2sel = false;
+                c1sel = false;
+                c3sel = false;
+                c5sel = false;
+                if (e.X >= c4Location.X && e.Y >= c4Location.Y && e.Y <= c4Location.Y + 96)
+                {
+                    if (e.X <= c4Location.X + 72 && players[0].numOfCards == 4)
+                    {
+                        this.moveC4Up();
+                    }
+                    else if (!(players[0].numOfCards == 5 && e.Y >= c5Location.Y && e.Y <= c5Location.Y + 96 && e.X <= c5Location.X + 72 && e.Y < c5Location.Y + 96))
+                    {
+                         this.moveAllCardsDown();  
+                    }
+                }
+                else
+                {
+                    c4sel = false;
+                    moveAllCardsDown();
+                }
+            }
+            else if (c5sel)
+            {
+                c2sel = false;
+                c1sel = false;
+                c3sel = false;
+                c4sel = false;
+                if (e.X >= c5Location.X && e.Y >= c5Location.Y && e.Y <= c5Location.Y + 96)
+                {
+                    if (e.X <= c5Location.X + 72)
+                    {
+                        this.moveC5Up();
+                    }
+                    else
+                    {
+                        this.moveAllCardsDown();
+                    }
+                }
+                else
+                {
+                    c5sel = false;
+                    moveAllCardsDown();
+                }
+            }
+
+            if (!c1sel && !c2sel && !c3sel && !c4sel && !c5sel)
+            {
+                moveAllCardsDown();
+            }
+        }
+        private void moveAllCardsDown()
+        {
+            this.moveC1Down();
+            this.moveC2Down();
+            this.moveC3Down();
+            this.moveC4Down();
+            this.moveC5Down();
+        }
+
+        private void p1c1_MouseMove(object sender, MouseEventArgs e)
+        {
+            c1sel = true;
+            c2sel = false;
+            c3sel = false;
+            c4sel = false;
+            c5sel = false;
+            if (e.X < 14)
+            {
+                this.moveC1Up();
+            }
+        }
+        private void moveC1Up()
+        {
+            c1sel = true;
+            c2sel = false;
+            c3sel = false;
+            c4sel = false;
+            c5sel = false;
+            this.moveC2Down();
+            this.moveC3Down();
+            this.moveC4Down();
+            this.moveC5Down();
+            if (p1c1.Location.Y > (c1Location.Y - 30))
+            {
+                p1c1.Location = new Point(c1Location.X, c1Location.Y - 30);
+                this.highlightCards(1);
+                this.displayP1Cards();
+
+            }
+        }
+        private void moveC1Down()
+        {
+            c1sel = false;
+            Point test = p1c1.Location;
+            if (test.Y != t1s2.Location.Y)
+            {
+                p1c1.Location = new Point(p1c1.Location.X, t1s2.Location.Y);
+                this.highlightCards(1);
+                this.displayP1Cards();
+            }
+        }
+
+        private void p1c2_MouseMove(object sender, MouseEventArgs e)
+        {
+            c2sel = true;
+            c1sel = false;
+            c3sel = false;
+            c4sel = false;
+            c5sel = false;
+            if (players[0].numOfCards > 2)
+            {
+                if (e.X < 14)
+                {
+                    this.moveC2Up();
+                }
+            }
+            else
+            {
+                if (p1c2.Location.Y > (c2Location.Y - 30))
+                {
+                    this.moveC2Up();
+                }
+            }
+
+
+        }
+        private void moveC2Up()
+        {
+            c2sel = true;
+            c1sel = false;
+            c3sel = false;
+            c4sel = false;
+            c5sel = false;
+            this.moveC1Down();
+            this.moveC3Down();
+            this.moveC4Down();
+            this.moveC5Down();
+
+
+            if (p1c2.Location.Y > (c2Location.Y - 30))
+            {
+                p1c2.Location = new Point(c2Location.X, c2Location.Y - 30);
+                this.highlightCards(2);
+                this.displayP1Cards();
+            }
+
+        }
+        private void moveC2Down()
+        {
+            c2sel = false;
+            Point test = p1c2.Location;
+            if (test.Y != t1s2.Location.Y)
+            {
+                p1c2.Location = new Point(p1c2.Location.X, t1s2.Location.Y);
+                this.highlightCards(2);
+                this.displayP1Cards();
+            }
+        }
+
+        private void p1c3_MouseMove(object sender, MouseEventArgs e)
+        {
+            c3sel = true;
+            c1sel = false;
+            c2sel = false;
+            c4sel = false;
+            c5sel = false;
+            if (players[0].numOfCards > 3)
+            {
+                if (e.X < 14)
+                {
+                    this.moveC3Up();
+                }
+            }
+            else
+            {
+                this.moveC3Up();
+            }
+        }
+        private void moveC3Up()
+        {
+            c3sel = true;
+            c1sel = false;
+            c2sel = false;
+            c4sel = false;
+            c5sel = false;
+            this.moveC1Down();
+            this.moveC2Down();
+            this.moveC4Down();
+            this.moveC5Down();
+
+            if (p1c3.Location.Y > (c3Location.Y - 30))
+            {
+                p1c3.Location = new Point(c3Location.X, c3Location.Y - 30);
+                this.highlightCards(3);
+                this.displayP1Cards();
+            }
+        }
+    }
+}

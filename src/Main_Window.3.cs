@@ -1,0 +1,918 @@
+namespace Euchre {
+  using System;
+  using System.Windows.Forms;
+  using Euchre;
+
+  public partial class Main_Window : Form {
+    #region STATS DECLARATIONS
+    // Declarations....
+    private int t1AloneWon;
+    private int t2AloneWon;
+    private int t1AloneAtt;
+    private int t2AloneAtt;
+    private int p1AloneWon;
+    private int p2AloneWon;
+    private int p3AloneWon;
+    private int p4AloneWon;
+    private int p1AloneAtt;
+    private int p2AloneAtt;
+    private int p3AloneAtt;
+    private int p4AloneAtt;
+    private int t1TricksWon;
+    private int t2TricksWon;
+    private int p1TricksWon;
+    private int p2TricksWon;
+    private int p3TricksWon;
+    private int p4TricksWon;
+    private int t1AloneTricks;
+    private int t2AloneTricks;
+    private int p1AloneTricks;
+    private int p2AloneTricks;
+    private int p3AloneTricks;
+    private int p4AloneTricks;
+    private int t1AlonePoints;
+    private int t2AlonePoints;
+    private int p1AlonePoints;
+    private int p2AlonePoints;
+    private int p3AlonePoints;
+    private int p4AlonePoints;
+    private int t1HandsWon;
+    private int t2HandsWon;
+    private int t1Called;
+    private int t2Called;
+    private int p1Called;
+    private int p2Called;
+    private int p3Called;
+    private int p4Called;
+    private int t1Euchred;
+    private int t2Euchred;
+    private int p1Euchred;
+    private int p2Euchred;
+    private int p3Euchred;
+    private int p4Euchred;
+    private int t1STD;
+    private int t2STD;
+    private int p1STD;
+    private int p2STD;
+    private int p3STD;
+    private int p4STD;
+    private int t1EuchredSTD;
+    private int t2EuchredSTD;
+    private int p1EuchredSTD;
+    private int p2EuchredSTD;
+    private int p3EuchredSTD;
+    private int p4EuchredSTD;
+    private int t1Farmers;
+    private int t2Farmers;
+    private int p1Farmers;
+    private int p2Farmers;
+    private int p3Farmers;
+    private int p4Farmers;
+    private int t11Point;
+    private int t21Point;
+    private int t12Point;
+    private int t22Point;
+    private int t11PointSTD;
+    private int t12PointSTD;
+    private int t14PointSTD;
+    private int t24PointSTD;
+    private int p12PointSTD;
+    private int p22PointSTD;
+    private int p24PointSTD;
+    private int p31PointSTD;
+    private int p32PointSTD;
+    private int p34PointSTD;
+    private int p41PointSTD;
+    private int p42PointSTD;
+    private int p44PointSTD;
+    string TSTATSFILE;
+    static string FILELOC;
+
+    /***********************************************************************
+  * Name: readTempStats
+  * Description: Method to read Players individual stats from file
+  * Parameters: NONE
+  * Return: void method
+  ***********************************************************************/
+    void readTempStats() {
+        //Checks whether the stat files directory exists
+        if (!System.IO.Directory.Exists(FILELOC))
+          System.IO.Directory.CreateDirectory(@FILELOC);
+        if (!System.IO.File.Exists(TSTATSFILE))
+          using (System.IO.File.CreateText(TSTATSFILE)) { }
+        if ((System.IO.File.Exists(TSTATSFILE))) {
+          using (System.IO.StreamReader sreader = System.IO.File.OpenText(TSTATSFILE))
+          using (System.IO.StreamReader file = System.IO.File.OpenText(TSTATSFILE)) {
+
+            int c;
+
+            //AloneWon HOLDER
+            string line;
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1AloneWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            //AloneWon HOLDER
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t2AloneWon = Convert.ToInt32(file.ReadLine());
+
+            }
+
+            //AloneAtt HOLDER
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1AloneAtt = Convert.ToInt32(file.ReadLine());
+            }
+            //AloneAtt HOLDER
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+
+              }
+              c = file.Read();
+              c = file.Read();
+              t2AloneAtt = Convert.ToInt32(file.ReadLine());
+            }
+
+            //P1 AloneWon HOLDER
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p1AloneWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p2AloneWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p3AloneWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p4AloneWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            //P1 AloneAtt HOLDER
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p1AloneAtt = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p2AloneAtt = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p3AloneAtt = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p4AloneAtt = Convert.ToInt32(file.ReadLine());
+            }
+            //TricksWon HOLDER
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1TricksWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            //TricksWon HOLDER
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t2TricksWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            //P1 TricksWon HOLDER
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p1TricksWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p2TricksWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p3TricksWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p4TricksWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1AloneTricks = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t2AloneTricks = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p1AloneTricks = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p2AloneTricks = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p3AloneTricks = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p4AloneTricks = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1AlonePoints = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t2AlonePoints = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p1AlonePoints = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+
+              p2AlonePoints = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p3AlonePoints = Convert.ToInt32(file.ReadLine());
+
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p4AlonePoints = Convert.ToInt32(file.ReadLine());
+            }
+
+
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1HandsWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t2HandsWon = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1Called = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t2Called = Convert.ToInt32(file.ReadLine());
+
+            }
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p1Called = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p2Called = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p3Called = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p4Called = Convert.ToInt32(file.ReadLine());
+            }
+
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1Euchred = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t2Euchred = Convert.ToInt32(file.ReadLine());
+            }
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p1Euchred = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p2Euchred = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p3Euchred = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p4Euchred = Convert.ToInt32(file.ReadLine());
+            }
+
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1STD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+
+              t2STD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p1STD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p2STD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p3STD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p4STD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1EuchredSTD = Convert.ToInt32(file.ReadLine());
+            }
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t2EuchredSTD = Convert.ToInt32(file.ReadLine());
+            }
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p1EuchredSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p2EuchredSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p3EuchredSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p4EuchredSTD = Convert.ToInt32(file.ReadLine());
+            }
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t1Farmers = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t2Farmers = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p1Farmers = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p2Farmers = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p3Farmers = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p4Farmers = Convert.ToInt32(file.ReadLine());
+            }
+
+
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t11Point = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t12Point = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t11PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t12PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t14PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t21Point = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t22Point = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t24PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p12PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p22PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p24PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p31PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p32PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p34PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p41PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p42PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p44PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+          }
+        }
+    }
+    #endregion  
+  }
+}
