@@ -293,5 +293,29 @@ namespace Euchre
                 file.WriteLine("p44PointSTD: " + p44PointSTD);
             }
         }
+
+        // clears the stats of the current game and deletes the temp stat file
+        private void clearTempStats()
+        {
+            t1AloneWon = t2AloneWon = t1AloneAtt = t2AloneAtt = 0;
+            p1AloneWon = p2AloneWon = p3AloneWon = p4AloneWon = 0;
+            p1AloneAtt = p2AloneAtt = p3AloneAtt = p4AloneAtt = 0;
+            t1TricksWon = t2TricksWon = p1TricksWon = p2TricksWon = p3TricksWon = p4TricksWon = 0;
+            t1AloneTricks = t2AloneTricks = p1AloneTricks = p2AloneTricks = p3AloneTricks = p4AloneTricks = 0;
+            t1AlonePoints = t2AlonePoints = p1AlonePoints = p2AlonePoints = p3AlonePoints = p4AlonePoints = 0;
+            t1HandsWon = t2HandsWon = 0;
+            t1Called = t2Called = p1Called = p2Called = p3Called = p4Called = 0;
+            t1Euchred = t2Euchred = p1Euchred = p2Euchred = p3Euchred = p4Euchred = 0;
+            t1STD = t2STD = p1STD = p2STD = p3STD = p4STD = 0;
+            t1EuchredSTD = t2EuchredSTD = p1EuchredSTD = p2EuchredSTD = p3EuchredSTD = p4EuchredSTD = 0;
+            t1Farmers = t2Farmers = p1Farmers = p2Farmers = p3Farmers = p4Farmers = 0;
+            t11Point = t21Point = t12Point = t22Point = 0;
+            t11PointSTD = t12PointSTD = t14PointSTD = t21PointSTD = t22PointSTD = t24PointSTD = 0;
+            p11PointSTD = p12PointSTD = p14PointSTD = p21PointSTD = p22PointSTD = p24PointSTD = 0;
+            p31PointSTD = p32PointSTD = p34PointSTD = p41PointSTD = p42PointSTD = p44PointSTD = 0;
+
+            if (File.Exists(TSTATSFILE))
+                File.Delete(TSTATSFILE);
+        }
     }
 }

@@ -710,6 +710,32 @@ namespace Euchre
         {
             checkForUpdates(false);
         }
+        //Fetches the current version's number and tells the player when a newer one is out.
+        //When asked for by the player, also says that the program is up to date or that the check failed.
+        private void checkForUpdates(bool showResult)
+        {
+            try
+            {
+                updater.DownloadFile(VerFileURI, VERFILE);
+                string current = File.ReadAllText(VERFILE).Trim();
+                if (new Version(current) > new Version(version))
+                {
+                    MessageBox.Show("Version " + current + " of Euchre is out. You have version " + version + ".",
+                        "Update Available", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else if (showResult)
+                {
+                    MessageBox.Show("Euchre is up to date.", "No Update Available", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            catch (Exception)
+            {
+                if (showResult)
+                {
+                    MessageBox.Show("The check for updates failed.", "Check for Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {

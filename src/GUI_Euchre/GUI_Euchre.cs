@@ -208,6 +208,7 @@ namespace Euchre
         private int team2Score = 0;
         private int numOfSuits = 4;
         private int count = 0;
+        private int pauseTime = 0; //Milliseconds waitTime pauses before the next computer move
         private bool ordering = false;
         private bool calling = false;
         private bool discarding = false;

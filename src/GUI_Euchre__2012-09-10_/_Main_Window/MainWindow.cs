@@ -690,44 +690,44 @@ namespace Euchre
 
 		protected virtual void OnPassed (EventArgs e)
 		{
-			if (passed != null)
-				passed (this, e);
+			if (playerPassed != null)
+				playerPassed (this, e);
 		}
 
 		protected virtual void OnOrdered (EventArgs e)
 		{
-			if (orderedEvent != null)
-				orderedEvent (this, e);
+			if (playerOrdered != null)
+				playerOrdered (this, e);
 		}
 
 		protected virtual void OnCalled (EventArgs e)
 		{
-			if (called != null)
-				called (this, e);
+			if (playerCalled != null)
+				playerCalled (this, e);
 		}
 
 		protected virtual void OnPlayCard (EventArgs e)
 		{
-			if (playCard != null)
-				playCard (this, e);
+			if (playACard != null)
+				playACard (this, e);
 		}
 
 		protected virtual void OnTrickEnd (EventArgs e)
 		{
-			if (trickEnd != null)
-				trickEnd (this, e);
+			if (trickEnded != null)
+				trickEnded (this, e);
 		}
 
 		protected virtual void OnHandEnd (EventArgs e)
 		{
-			if (handEnd != null)
-				handEnd (this, e);
+			if (handEnded != null)
+				handEnded (this, e);
 		}
 
 		protected virtual void OnGameEnd (EventArgs e)
 		{
-			if (gameEnd != null)
-				gameEnd (this, e);
+			if (gameEnded != null)
+				gameEnded (this, e);
 		}
 
 		public void RTBox_GotFocus (Object sender, EventArgs e)
