@@ -277,12 +277,14 @@ namespace Euchre
             this.displayOptionsToolStripMenuItem1.Name = "displayOptionsToolStripMenuItem1";
             this.displayOptionsToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
             this.displayOptionsToolStripMenuItem1.Text = "&Display Options";
+            this.displayOptionsToolStripMenuItem1.Click += new System.EventHandler(this.displayOptionsToolStripMenuItem1_Click);
             // 
             // gameOptionsToolStripMenuItem
             // 
             this.gameOptionsToolStripMenuItem.Name = "gameOptionsToolStripMenuItem";
             this.gameOptionsToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.gameOptionsToolStripMenuItem.Text = "&Game Options";
+            this.gameOptionsToolStripMenuItem.Click += new System.EventHandler(this.gameOptionsToolStripMenuItem_Click);
             // 
             // toolStripSeparator4
             // 
@@ -294,6 +296,7 @@ namespace Euchre
             this.setPlayerNamesToolStripMenuItem.Name = "setPlayerNamesToolStripMenuItem";
             this.setPlayerNamesToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.setPlayerNamesToolStripMenuItem.Text = "Set &Player Names";
+            this.setPlayerNamesToolStripMenuItem.Click += new System.EventHandler(this.setPlayerNamesToolStripMenuItem_Click);
             // 
             // helpToolStripMenuItem
             // 

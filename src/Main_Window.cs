@@ -180,6 +180,7 @@ namespace Euchre {
 				}
 				else if(players[dealer-1].countSuit(upCard.suit, upCard.suit) != 5)
 				{
+					lastCardNum = cardNum;
 					messageBox.Text = "You selected to discard trump. Are you sure you would like to discard that card?";
 					yesNoBox();
 				}

@@ -676,7 +676,6 @@ namespace Euchre
                     writeStreaks();
                     clearTempStats();
                     currentGame = false;
-                    Application.Exit();
                 }
                 else if (dialog == DialogResult.Cancel)
                 {
@@ -691,7 +690,6 @@ namespace Euchre
             else
             {
                 currentGame = false;
-                Application.Exit();
             }
         }
         private void MW_Paint(object sender, EventArgs e)

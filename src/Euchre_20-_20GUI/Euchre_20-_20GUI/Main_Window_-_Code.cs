@@ -557,7 +557,7 @@ namespace Euchre
             { 
                 choosingCard = false; //gets turned off to signify that a 
                                       //card has been chosen 
-                discardCard(cardNum); //remove the card that is discarded 
+                discardCard(lastCardNum); //remove the card that is discarded 
                 players[0].sortHand(upCard.suit); //resort hand 
                 displayP1Cards(); //bring the cards back to the front of the 
                                   //screen 
@@ -1307,5 +1307,124 @@ namespace Euchre
             } 
             return three; 
         } 
+        /// <summary>
+        /// Opens the Game Options window and plays the options confirmed with OK from the next game on.
+        /// The options cannot be changed while a game is being played.
+        /// </summary>
+        /// <param name="sender">The Game Options menu item</param>
+        /// <param name="e">The EventArgs object</param>
+        private void gameOptionsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.waitTimer.Enabled)
+            {
+                waitTimer.Enabled = false;
+            }
+            if (currentGame)
+            {
+                MessageBox.Show("Game options cannot be changed while in an active game, as these options affect how the game is played.",
+                    "Game Options", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                using (GameOptions options = new GameOptions())
+                {
+                    options.StickTheDealer = stickDeal;
+                    options.FarmersHands = farmers;
+                    options.PlayGameTo = playTo;
+                    options.AloneEuchrePoints = aloneEuchrePoints;
+                    options.NoTrumpCallAllowed = noTrumpOption;
+                    if (options.ShowDialog() == DialogResult.OK)
+                    {
+                        stickDeal = options.StickTheDealer;
+                        farmers = options.FarmersHands;
+                        playTo = options.PlayGameTo;
+                        aloneEuchrePoints = options.AloneEuchrePoints;
+                        noTrumpOption = options.NoTrumpCallAllowed;
+                        writeSettings();
+                    }
+                }
+            }
+            waitTime();
+        }
+
+        /// <summary>
+        /// Opens the Display Options window, and redraws the cards on the table with the options confirmed with OK.
+        /// </summary>
+        /// <param name="sender">The Display Options menu item</param>
+        /// <param name="e">The EventArgs object</param>
+        private void displayOptionsToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (this.waitTimer.Enabled)
+            {
+                waitTimer.Enabled = false;
+            }
+            using (DisplayOptions options = new DisplayOptions())
+            {
+                options.CardBack = cardBack;
+                options.AceOfSpades = aceOfSpades;
+                options.Team1ScoreSuit = team1ScoreSuit;
+                options.Team2ScoreSuit = team2ScoreSuit;
+                if (options.ShowDialog() == DialogResult.OK)
+                {
+                    cardBack = options.CardBack;
+                    aceOfSpades = options.AceOfSpades;
+                    team1ScoreSuit = options.Team1ScoreSuit;
+                    team2ScoreSuit = options.Team2ScoreSuit;
+                    writeSettings();
+                    if (currentGame)
+                    {
+                        displayGame();
+                    }
+                }
+            }
+            waitTime();
+        }
+
+        /// <summary>
+        /// Opens the Set Player Names window, and shows the names confirmed with OK on the table.
+        /// </summary>
+        /// <param name="sender">The Set Player Names menu item</param>
+        /// <param name="e">The EventArgs object</param>
+        private void setPlayerNamesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.waitTimer.Enabled)
+            {
+                waitTimer.Enabled = false;
+            }
+            using (PlayerNames names = new PlayerNames())
+            {
+                names.Player1Name = players[0].name;
+                names.Player2Name = players[1].name;
+                names.Player3Name = players[2].name;
+                names.Player4Name = players[3].name;
+                names.Team1Name = team1Name;
+                names.Team2Name = team2Name;
+                if (names.ShowDialog() == DialogResult.OK)
+                {
+                    players[0].name = names.Player1Name;
+                    players[1].name = names.Player2Name;
+                    players[2].name = names.Player3Name;
+                    players[3].name = names.Player4Name;
+                    team1Name = names.Team1Name;
+                    team2Name = names.Team2Name;
+                    writeSettings();
+                    team1GamesLabel.Text = team1Name + ":";
+                    team1TricksLabel.Text = team1Name + " Tricks:";
+                    team1ScoreLabel.Text = team1Name + " Score:";
+                    team2GamesLabel.Text = team2Name + ":";
+                    team2TricksLabel.Text = team2Name + " Tricks:";
+                    team2ScoreLabel.Text = team2Name + " Score:";
+                    p1NameBox.Text = players[0].name;
+                    p2NameBox.Text = players[1].name;
+                    p3NameBox.Text = players[2].name;
+                    p4NameBox.Text = players[3].name;
+                    if (currentGame)
+                    {
+                        displayGame();
+                    }
+                }
+            }
+            waitTime();
+        }
     } 
 } 

@@ -105,6 +105,7 @@ namespace Euchre
 
         private void MW_playerOrdered(object sender, EventArgs e)
         {
+            if (players[caller - 1].human) alone = aloneBox.Checked;
             //hides alone box
             this.aloneBox.Visible = false;
             this.aloneBox.Enabled = false;
@@ -221,6 +222,7 @@ namespace Euchre
 
             //sets caller number
             caller = playerNum;
+            if (players[caller - 1].human) alone = aloneBox.Checked;
 
             //hides alone box
             this.aloneBox.Visible = false;
