@@ -215,6 +215,7 @@ namespace Euchre
             this.saveGameToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.saveGameToolStripMenuItem.Enabled = false;
             this.saveGameToolStripMenuItem.Text = "&Save Game";
+            this.saveGameToolStripMenuItem.Click += new System.EventHandler(this.saveGameToolStripMenuItem_Click);
             // 
             // toolStripSeparator3
             // 
@@ -227,6 +228,7 @@ namespace Euchre
             this.quitToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.quitToolStripMenuItem.Enabled = false;
             this.quitToolStripMenuItem.Text = "&Quit";
+            this.quitToolStripMenuItem.Click += new System.EventHandler(this.quitToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -254,12 +256,14 @@ namespace Euchre
             this.statsToolStripMenuItem.Name = "statsToolStripMenuItem";
             this.statsToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.statsToolStripMenuItem.Text = "&Stats";
+            this.statsToolStripMenuItem.Click += new System.EventHandler(this.statsToolStripMenuItem_Click);
             // 
             // acheivementsToolStripMenuItem
             // 
             this.acheivementsToolStripMenuItem.Name = "acheivementsToolStripMenuItem";
             this.acheivementsToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.acheivementsToolStripMenuItem.Text = "&Achievements";
+            this.acheivementsToolStripMenuItem.Click += new System.EventHandler(this.acheivementsToolStripMenuItem_Click);
             // 
             // optionsToolStripMenuItem1
             // 
@@ -339,6 +343,7 @@ namespace Euchre
             this.checkForUpdateToolStripMenuItem.Name = "checkForUpdateToolStripMenuItem";
             this.checkForUpdateToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.checkForUpdateToolStripMenuItem.Text = "&Check for Update";
+            this.checkForUpdateToolStripMenuItem.Click += new System.EventHandler(this.checkForUpdateToolStripMenuItem_Click);
             // 
             // emptyLabel
             // 

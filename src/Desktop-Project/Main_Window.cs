@@ -757,6 +757,231 @@ namespace Euchre
             waitTime();
         }
 
+        //Shows the stats and streaks; takes back the totals or streaks the player reset there.
+        private void statsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.waitTimer.Enabled)
+            {
+                waitTimer.Enabled = false;
+            }
+            Stats stats = new Stats();
+            stats.T1Games = team1Games.ToString();
+            stats.T2Games = team2Games.ToString();
+            stats.T1Points = team1Total.ToString();
+            stats.T2Points = team2Total.ToString();
+            stats.T1Alone = t1AloneAttTotal.ToString();
+            stats.T2Alone = t2AloneAttTotal.ToString();
+            stats.T1Success = t1AloneWonTotal.ToString();
+            stats.T2Success = t2AloneWonTotal.ToString();
+            stats.T1CurStreak = team1CurStreak.ToString();
+            stats.T2CurStreak = team2CurStreak.ToString();
+            stats.T1LongStreak = team1LongStreak.ToString();
+            stats.T2LongStreak = team2LongStreak.ToString();
+            stats.T1Name = team1Name;
+            stats.T2Name = team2Name;
+            stats.P1Name = players[0].name;
+            stats.P2Name = players[1].name;
+            stats.P3Name = players[2].name;
+            stats.P4Name = players[3].name;
+            stats.P1AloneWon = p1AloneWonTotal;
+            stats.P2AloneWon = p2AloneWonTotal;
+            stats.P3AloneWon = p3AloneWonTotal;
+            stats.P4AloneWon = p4AloneWonTotal;
+            stats.P1AloneAtt = p1AloneAttTotal;
+            stats.P2AloneAtt = p2AloneAttTotal;
+            stats.P3AloneAtt = p3AloneAttTotal;
+            stats.P4AloneAtt = p4AloneAttTotal;
+            stats.T1TricksWon = t1TricksWonTotal;
+            stats.T2TricksWon = t2TricksWonTotal;
+            stats.P1TricksWon = p1TricksWonTotal;
+            stats.P2TricksWon = p2TricksWonTotal;
+            stats.P3TricksWon = p3TricksWonTotal;
+            stats.P4TricksWon = p4TricksWonTotal;
+            stats.T1AloneTricks = t1AloneTricksTotal;
+            stats.T2AloneTricks = t2AloneTricksTotal;
+            stats.P1AloneTricks = p1AloneTricksTotal;
+            stats.P2AloneTricks = p2AloneTricksTotal;
+            stats.P3AloneTricks = p3AloneTricksTotal;
+            stats.P4AloneTricks = p4AloneTricksTotal;
+            stats.T1AlonePoints = t1AlonePointsTotal;
+            stats.T2AlonePoints = t2AlonePointsTotal;
+            stats.P1AlonePoints = p1AlonePointsTotal;
+            stats.P2AlonePoints = p2AlonePointsTotal;
+            stats.P3AlonePoints = p3AlonePointsTotal;
+            stats.P4AlonePoints = p4AlonePointsTotal;
+            stats.T1HandsWon = t1HandsWonTotal;
+            stats.T2HandsWon = t2HandsWonTotal;
+            stats.T1Called = t1CalledTotal;
+            stats.T2Called = t2CalledTotal;
+            stats.P1Called = p1CalledTotal;
+            stats.P2Called = p2CalledTotal;
+            stats.P3Called = p3CalledTotal;
+            stats.P4Called = p4CalledTotal;
+            stats.T1Euchred = t1EuchredTotal;
+            stats.T2Euchred = t2EuchredTotal;
+            stats.P1Euchred = p1EuchredTotal;
+            stats.P2Euchred = p2EuchredTotal;
+            stats.P3Euchred = p3EuchredTotal;
+            stats.P4Euchred = p4EuchredTotal;
+            stats.T1STD = t1STDTotal;
+            stats.T2STD = t2STDTotal;
+            stats.P1STD = p1STDTotal;
+            stats.P2STD = p2STDTotal;
+            stats.P3STD = p3STDTotal;
+            stats.P4STD = p4STDTotal;
+            stats.T1EuchredSTD = t1EuchredSTDTotal;
+            stats.T2EuchredSTD = t2EuchredSTDTotal;
+            stats.P1EuchredSTD = p1EuchredSTDTotal;
+            stats.P2EuchredSTD = p2EuchredSTDTotal;
+            stats.P3EuchredSTD = p3EuchredSTDTotal;
+            stats.P4EuchredSTD = p4EuchredSTDTotal;
+            stats.T1Farmers = t1FarmersTotal;
+            stats.T2Farmers = t2FarmersTotal;
+            stats.P1Farmers = p1FarmersTotal;
+            stats.P2Farmers = p2FarmersTotal;
+            stats.P3Farmers = p3FarmersTotal;
+            stats.P4Farmers = p4FarmersTotal;
+            stats.T11Point = t11PointTotal;
+            stats.T12Point = t12PointTotal;
+            stats.T14Point = t14PointTotal;
+            stats.T21Point = t21PointTotal;
+            stats.T22Point = t22PointTotal;
+            stats.T24Point = t24PointTotal;
+            stats.P11PointSTD = p11PointSTDTotal;
+            stats.P12PointSTD = p12PointSTDTotal;
+            stats.T11PointSTD = t11PointSTDTotal;
+            stats.T12PointSTD = t12PointSTDTotal;
+            stats.T14PointSTD = t14PointSTDTotal;
+            stats.T21PointSTD = t21PointSTDTotal;
+            stats.T22PointSTD = t22PointSTDTotal;
+            stats.T24PointSTD = t24PointSTDTotal;
+            stats.P14PointSTD = p14PointSTDTotal;
+            stats.P21PointSTD = p21PointSTDTotal;
+            stats.P22PointSTD = p22PointSTDTotal;
+            stats.P24PointSTD = p24PointSTDTotal;
+            stats.P31PointSTD = p31PointSTDTotal;
+            stats.P32PointSTD = p32PointSTDTotal;
+            stats.P34PointSTD = p34PointSTDTotal;
+            stats.P41PointSTD = p41PointSTDTotal;
+            stats.P42PointSTD = p42PointSTDTotal;
+            stats.P44PointSTD = p44PointSTDTotal;
+            if (stats.ShowDialog() == DialogResult.OK)
+            {
+                if (stats.Cleared)
+                {
+                    team1Games = team2Games = team1Total = team2Total = 0;
+                    p1AloneWonTotal = p2AloneWonTotal = p3AloneWonTotal = p4AloneWonTotal = p1AloneAttTotal = p2AloneAttTotal = 0;
+                    p3AloneAttTotal = p4AloneAttTotal = t1TricksWonTotal = t2TricksWonTotal = p1TricksWonTotal = p2TricksWonTotal = 0;
+                    p3TricksWonTotal = p4TricksWonTotal = t1AloneTricksTotal = t2AloneTricksTotal = p1AloneTricksTotal = p2AloneTricksTotal = 0;
+                    p3AloneTricksTotal = p4AloneTricksTotal = t1AlonePointsTotal = t2AlonePointsTotal = p1AlonePointsTotal = p2AlonePointsTotal = 0;
+                    p3AlonePointsTotal = p4AlonePointsTotal = t1HandsWonTotal = t2HandsWonTotal = t1CalledTotal = t2CalledTotal = 0;
+                    p1CalledTotal = p2CalledTotal = p3CalledTotal = p4CalledTotal = t1EuchredTotal = t2EuchredTotal = 0;
+                    p1EuchredTotal = p2EuchredTotal = p3EuchredTotal = p4EuchredTotal = t1STDTotal = t2STDTotal = 0;
+                    p1STDTotal = p2STDTotal = p3STDTotal = p4STDTotal = t1EuchredSTDTotal = t2EuchredSTDTotal = 0;
+                    p1EuchredSTDTotal = p2EuchredSTDTotal = p3EuchredSTDTotal = p4EuchredSTDTotal = t1FarmersTotal = t2FarmersTotal = 0;
+                    p1FarmersTotal = p2FarmersTotal = p3FarmersTotal = p4FarmersTotal = t11PointTotal = t12PointTotal = 0;
+                    t14PointTotal = t21PointTotal = t22PointTotal = t24PointTotal = p11PointSTDTotal = p12PointSTDTotal = 0;
+                    t11PointSTDTotal = t12PointSTDTotal = t14PointSTDTotal = t21PointSTDTotal = t22PointSTDTotal = t24PointSTDTotal = 0;
+                    p14PointSTDTotal = p21PointSTDTotal = p22PointSTDTotal = p24PointSTDTotal = p31PointSTDTotal = p32PointSTDTotal = 0;
+                    p34PointSTDTotal = p41PointSTDTotal = p42PointSTDTotal = p44PointSTDTotal = 0;
+                    team1GamesBox.Text = team1Games.ToString();
+                    team2GamesBox.Text = team2Games.ToString();
+                    writeData();
+                }
+                team1CurStreak = Convert.ToInt32(stats.T1CurStreak);
+                team2CurStreak = Convert.ToInt32(stats.T2CurStreak);
+                team1LongStreak = Convert.ToInt32(stats.T1LongStreak);
+                team2LongStreak = Convert.ToInt32(stats.T2LongStreak);
+                writeStreaks();
+            }
+            waitTime();
+        }
+
+        //Shows the medals and trophies unlocked; takes back a reset of them.
+        private void acheivementsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.waitTimer.Enabled)
+            {
+                waitTimer.Enabled = false;
+            }
+            Achievements achievements = new Achievements();
+            achievements.successAch = successAch;
+            achievements.aloneAch = aloneAch;
+            achievements.streakAch = streakAch;
+            achievements.oddsAch = oddsAch;
+            achievements.crushedAch = crushedAch;
+            achievements.helpAch = helpAch;
+            achievements.badAch = badAch;
+            achievements.shutoutAch = shutoutAch;
+            achievements.perfectHandAch = perfectHandAch;
+            achievements.nutsAch = nutsAch;
+            achievements.winningAch = winningAch;
+            achievements.ninesAch = ninesAch;
+            achievements.comebackAch = comebackAch;
+            achievements.perfectGameAch = perfectGameAch;
+            achievements.completeAch = completeAch;
+            if (achievements.ShowDialog() == DialogResult.OK)
+            {
+                successAch = achievements.successAch;
+                aloneAch = achievements.aloneAch;
+                streakAch = achievements.streakAch;
+                oddsAch = achievements.oddsAch;
+                crushedAch = achievements.crushedAch;
+                helpAch = achievements.helpAch;
+                badAch = achievements.badAch;
+                shutoutAch = achievements.shutoutAch;
+                perfectHandAch = achievements.perfectHandAch;
+                nutsAch = achievements.nutsAch;
+                winningAch = achievements.winningAch;
+                ninesAch = achievements.ninesAch;
+                comebackAch = achievements.comebackAch;
+                perfectGameAch = achievements.perfectGameAch;
+                completeAch = achievements.completeAch;
+                writeAch();
+            }
+            waitTime();
+        }
+
+        private void saveGameToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            waitTimer.Enabled = false;
+            this.saveGame();
+        }
+
+        //Ends the running game with no winner, after the same warning as a new game, and shows the welcome again.
+        private void quitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            waitTimer.Enabled = false;
+            DialogResult dialog = MessageBox.Show("Are you sure you want to quit the current game?\n\nThis will also reset any current winning streak.",
+                "Confirm Quit", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+            if (dialog == DialogResult.Yes)
+            {
+                team1CurStreak = 0;
+                writeStreaks();
+                clearTempStats();
+                currentGame = false;
+                foreach (Control control in this.Controls)
+                {
+                    control.Visible = control == menuStrip1 || control == welcomeBox || control == welcomeMessage || control == emptyLabel;
+                }
+                quitToolStripMenuItem.Enabled = false;
+            }
+            else
+            {
+                waitTime();
+            }
+        }
+
+        private void checkForUpdateToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this.waitTimer.Enabled)
+            {
+                waitTimer.Enabled = false;
+            }
+            checkForUpdates(true);
+            waitTime();
+        }
+
         private void MW_MouseMove(object sender, MouseEventArgs e)
         {
             if (c1sel)

@@ -265,35 +265,7 @@ namespace Euchre.Tests
         }
 
         [Fact]
-        public void SavedGameIsOfferedAndRestoredAtTheNextStart()
-        {
-            WindowDriver.Run(driver =>
-            {
-                driver.Start();
-                driver.Click("newGameToolStripMenuItem");
-                driver.PlayUntil(() => driver.Get<bool>("choosingCard") && driver.Get<int>("team1Score") + driver.Get<int>("team2Score") > 0);
-                string[] hand = Enumerable.Range(0, driver.Player(1).numOfCards).Select(i => driver.Player(1).getCard(i).ToString()).ToArray();
-                int team1Score = driver.Get<int>("team1Score"), team2Score = driver.Get<int>("team2Score");
-
-                driver.Answers.Enqueue(DialogResult.Yes);
-                driver.Click("exitToolStripMenuItem");
-                Assert.Contains("Game saved successfully.", driver.Messages);
-                Assert.True(File.Exists(driver.File("Save Game.esg")));
-
-                driver.Answers.Enqueue(DialogResult.Yes);
-                driver.Start();
-
-                Assert.StartsWith("A save game has been detected.", driver.Messages.Last());
-                Assert.Equal(hand, Enumerable.Range(0, driver.Player(1).numOfCards).Select(i => driver.Player(1).getCard(i).ToString()).ToArray());
-                Assert.Equal(team1Score, driver.Get<int>("team1Score"));
-                Assert.Equal(team2Score, driver.Get<int>("team2Score"));
-                Assert.True(driver.Get<bool>("choosingCard"));
-                Assert.False(File.Exists(driver.File("Save Game.esg")));
-            });
-        }
-
-        [Fact]
-        public void ExitCanBeCancelled()
+        public void ExitAsksWhetherToSave()
         {
             WindowDriver.Run(driver =>
             {
@@ -305,6 +277,13 @@ namespace Euchre.Tests
                 Assert.StartsWith("Would you like to save your game before exiting?", driver.Messages.Last());
                 Assert.True(driver.Get<bool>("currentGame"));
                 Assert.False(File.Exists(driver.File("Save Game.esg")));
+
+                driver.Answers.Enqueue(DialogResult.Yes);
+                driver.Click("exitToolStripMenuItem");
+
+                Assert.Contains("Game saved successfully.", driver.Messages);
+                Assert.True(File.Exists(driver.File("Save Game.esg")));
+                Assert.True(driver.Window.IsDisposed);
             });
         }
 

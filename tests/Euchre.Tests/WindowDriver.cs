@@ -233,6 +233,12 @@ namespace Euchre.Tests
             Pump(0);
         }
 
+        /// <summary>Clicks a button of a window the program shows.</summary>
+        public static void Press(Form form, string button)
+        {
+            ((Button)form.Controls.Find(button, true)[0]).PerformClick();
+        }
+
         /// <summary>Lets the window handle its messages, and its timer run at once, for a while.</summary>
         public void Pump(int milliseconds)
         {
@@ -342,7 +348,7 @@ namespace Euchre.Tests
                 {
                     Action<Form> handle = OnDialog;
                     OnDialog = null;
-                    handle(form);
+                    form.BeginInvoke((Action)(() => handle(form)));
                 }
                 else
                 {
