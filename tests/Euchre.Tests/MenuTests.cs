@@ -63,18 +63,22 @@ namespace Euchre.Tests
         }
 
         [Fact]
-        public void StatsShowTheTotalsAndResetThem()
+        public void StatsShowTheTotalsAndResetThemAndTheStreaks()
         {
             WindowDriver.Run(driver =>
             {
                 Directory.CreateDirectory(Path.Combine(driver.Root, "Euchre"));
                 File.WriteAllText(driver.File("Stats.edf"), "1.0.0\nTeam 1 Games Won: 7\nTeam 2 Games Won: 3\nTeam 1 Total Points: 70\n");
+                File.WriteAllText(driver.File("Streaks.edf"), "1.0.0\nTeam 1 Current Win Streak: 2\nTeam 2 Current Win Streak: 0\n" +
+                    "Team 1 Longest Win Streak: 4\nTeam 2 Longest Win Streak: 1\n");
                 driver.Start();
                 string shown = null;
                 driver.OnDialog = form =>
                 {
                     shown = form.Controls.Find("t1GamesBox", true)[0].Text + "/" + form.Controls.Find("t1PointsBox", true)[0].Text;
                     WindowDriver.Press(form, "resetStatsButton");
+                    driver.Answers.Enqueue(DialogResult.Yes);
+                    WindowDriver.Press(form, "clearStreaks");
                     WindowDriver.Press(form, "StatsOK");
                 };
                 driver.Click("statsToolStripMenuItem");
@@ -83,6 +87,8 @@ namespace Euchre.Tests
                 string[] stats = File.ReadAllLines(driver.File("Stats.edf"));
                 Assert.Equal("Team 1 Games Won: 0", stats[1]);
                 Assert.Equal("Team 1 Total Points: 0", stats[3]);
+                Assert.Equal(new[] { "Team 1 Current Win Streak: 0", "Team 2 Current Win Streak: 0", "Team 1 Longest Win Streak: 0",
+                    "Team 2 Longest Win Streak: 0" }, File.ReadAllLines(driver.File("Streaks.edf")).Skip(1));
             });
         }
 
