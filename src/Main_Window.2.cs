@@ -270,19 +270,14 @@ namespace Euchre
                 file.WriteLine("p3Farmers: " + p3Farmers);
                 file.WriteLine("p4Farmers: " + p4Farmers);
                 file.WriteLine("t11Point: " + t11Point);
-                file.WriteLine("t21Point: " + t21Point);
                 file.WriteLine("t12Point: " + t12Point);
-                file.WriteLine("t22Point: " + t22Point);
                 file.WriteLine("t11PointSTD: " + t11PointSTD);
                 file.WriteLine("t12PointSTD: " + t12PointSTD);
                 file.WriteLine("t14PointSTD: " + t14PointSTD);
-                file.WriteLine("t21PointSTD: " + t21PointSTD);
-                file.WriteLine("t22PointSTD: " + t22PointSTD);
+                file.WriteLine("t21Point: " + t21Point);
+                file.WriteLine("t22Point: " + t22Point);
                 file.WriteLine("t24PointSTD: " + t24PointSTD);
-                file.WriteLine("p11PointSTD: " + p11PointSTD);
                 file.WriteLine("p12PointSTD: " + p12PointSTD);
-                file.WriteLine("p14PointSTD: " + p14PointSTD);
-                file.WriteLine("p21PointSTD: " + p21PointSTD);
                 file.WriteLine("p22PointSTD: " + p22PointSTD);
                 file.WriteLine("p24PointSTD: " + p24PointSTD);
                 file.WriteLine("p31PointSTD: " + p31PointSTD);
@@ -291,6 +286,13 @@ namespace Euchre
                 file.WriteLine("p41PointSTD: " + p41PointSTD);
                 file.WriteLine("p42PointSTD: " + p42PointSTD);
                 file.WriteLine("p44PointSTD: " + p44PointSTD);
+                file.WriteLine("t21PointSTD: " + t21PointSTD);
+                file.WriteLine("t22PointSTD: " + t22PointSTD);
+                file.WriteLine("p11PointSTD: " + p11PointSTD);
+                file.WriteLine("p14PointSTD: " + p14PointSTD);
+                file.WriteLine("p21PointSTD: " + p21PointSTD);
+                file.WriteLine("t14Point: " + t14Point);
+                file.WriteLine("t24Point: " + t24Point);
             }
         }
 
@@ -309,7 +311,7 @@ namespace Euchre
             t1STD = t2STD = p1STD = p2STD = p3STD = p4STD = 0;
             t1EuchredSTD = t2EuchredSTD = p1EuchredSTD = p2EuchredSTD = p3EuchredSTD = p4EuchredSTD = 0;
             t1Farmers = t2Farmers = p1Farmers = p2Farmers = p3Farmers = p4Farmers = 0;
-            t11Point = t21Point = t12Point = t22Point = 0;
+            t11Point = t21Point = t12Point = t22Point = t14Point = t24Point = 0;
             t11PointSTD = t12PointSTD = t14PointSTD = t21PointSTD = t22PointSTD = t24PointSTD = 0;
             p11PointSTD = p12PointSTD = p14PointSTD = p21PointSTD = p22PointSTD = p24PointSTD = 0;
             p31PointSTD = p32PointSTD = p34PointSTD = p41PointSTD = p42PointSTD = p44PointSTD = 0;

@@ -830,6 +830,76 @@ namespace Euchre {
               c = file.Read();
               p44PointSTD = Convert.ToInt32(file.ReadLine());
             }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t21PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t22PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p11PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p14PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              p21PointSTD = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t14Point = Convert.ToInt32(file.ReadLine());
+            }
+
+            if ((line = sreader.ReadLine()) != null) {
+              while (file.Peek() != (int)':') {
+                c = file.Read();
+                c.ToString();
+              }
+              c = file.Read();
+              c = file.Read();
+              t24Point = Convert.ToInt32(file.ReadLine());
+            }
           }
         }
     }

@@ -399,7 +399,7 @@ namespace Euchre
             this.winMessageBox.Location = new System.Drawing.Point(190, 230);
             this.winMessageBox.Name = "winMessageBox";
             this.winMessageBox.ReadOnly = true;
-            this.winMessageBox.Size = new System.Drawing.Size(500, 90);
+            this.winMessageBox.Size = new System.Drawing.Size(440, 90);
             this.winMessageBox.TabIndex = 5;
             this.winMessageBox.TabStop = false;
             this.winMessageBox.Text = "";
@@ -901,7 +901,7 @@ namespace Euchre
             this.p4DealDisp.BackColor = System.Drawing.Color.Transparent;
             this.p4DealDisp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.p4DealDisp.ForeColor = System.Drawing.Color.White;
-            this.p4DealDisp.Location = new System.Drawing.Point(680, 254);
+            this.p4DealDisp.Location = new System.Drawing.Point(680, 373);
             this.p4DealDisp.Name = "p4DealDisp";
             this.p4DealDisp.Size = new System.Drawing.Size(72, 18);
             this.p4DealDisp.TabIndex = 46;

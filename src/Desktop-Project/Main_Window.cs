@@ -884,6 +884,7 @@ namespace Euchre
                     t11PointSTDTotal = t12PointSTDTotal = t14PointSTDTotal = t21PointSTDTotal = t22PointSTDTotal = t24PointSTDTotal = 0;
                     p14PointSTDTotal = p21PointSTDTotal = p22PointSTDTotal = p24PointSTDTotal = p31PointSTDTotal = p32PointSTDTotal = 0;
                     p34PointSTDTotal = p41PointSTDTotal = p42PointSTDTotal = p44PointSTDTotal = 0;
+                    t1AloneWonTotal = t2AloneWonTotal = t1AloneAttTotal = t2AloneAttTotal = 0;
                     team1GamesBox.Text = team1Games.ToString();
                     team2GamesBox.Text = team2Games.ToString();
                     writeData();
@@ -965,6 +966,7 @@ namespace Euchre
                     control.Visible = control == menuStrip1 || control == welcomeBox || control == welcomeMessage || control == emptyLabel;
                 }
                 quitToolStripMenuItem.Enabled = false;
+                saveGameToolStripMenuItem.Enabled = false;
             }
             else
             {

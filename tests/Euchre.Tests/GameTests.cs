@@ -8,6 +8,7 @@ namespace Euchre.Tests
     /// <summary>
     /// The game as a player plays it, through the main window.
     /// </summary>
+    [Collection("Windows")]
     public class GameTests
     {
         [Fact]
@@ -60,16 +61,27 @@ namespace Euchre.Tests
                 Assert.StartsWith("Are you sure", driver.Messages.Last());
                 Assert.Equal(dealer, driver.Get<int>("dealer"));
                 Assert.True(driver.Get<bool>("currentGame"));
+
+                driver.Set("t14Point", 1);
+                driver.Set("t24Point", 1);
+                driver.Answers.Enqueue(DialogResult.Yes);
+                driver.Click("newGameToolStripMenuItem");
+                Assert.Equal(0, driver.Get<int>("t14Point") + driver.Get<int>("t24Point"));
             });
         }
 
         [Fact]
-        public void PlayerOrdersUpAndGoesAlone()
+        public void PlayerOrdersUpGoesAloneAndTakesAllFiveTricks()
         {
             WindowDriver.Run(driver =>
             {
                 driver.Start();
-                driver.Rig(4, (hands, up) => hands[0].hasSuit(up.suit, 0));
+                // the five highest trumps: a right bower is worth 32, a left one 30, a queen of trump 24
+                driver.Rig(4, (hands, up) => Enumerable.Range(0, 5).All(i =>
+                {
+                    hands[0].getCard(i).setEuchreValue(up.suit, 0);
+                    return hands[0].getCard(i).getEuchreValue() >= 24;
+                }));
                 driver.Click("newGameToolStripMenuItem");
                 int suit = driver.Get<EuchreCard>("upCard").suit;
 
@@ -81,6 +93,11 @@ namespace Euchre.Tests
                 Assert.Equal(1, driver.Get<int>("caller"));
                 Assert.True(driver.Get<bool>("alone"));
                 Assert.Equal(3, driver.Get<int>("rounds"));
+
+                driver.PlayUntil(() => driver.Get<int>("team1Score") > 0);
+                Assert.Equal(4, driver.Get<int>("team1Score"));
+                Assert.Contains("You unlocked a new achievement!\n\"Who Needs a Partner?\"", driver.Messages);
+                Assert.Equal("True", File.ReadAllLines(driver.File("list.eal"))[0]);
             });
         }
 
@@ -178,6 +195,28 @@ namespace Euchre.Tests
         }
 
         [Fact]
+        public void DealerWhoPassesAfterPickingUpGoesOnToTheSecondRound()
+        {
+            WindowDriver.Run(driver =>
+            {
+                driver.Start();
+                driver.Rig(1, (hands, card) => hands[0].countSuit(card.suit, card.suit) < 5 && hands.Skip(1).All(computer => !computer.hasSuit(card.suit, 0)));
+                driver.Click("newGameToolStripMenuItem");
+                driver.PlayUntil(() => driver.Ready("messageYes"));
+                int up = driver.Get<EuchreCard>("upCard").suit;
+                driver.Get<CheckBox>("aloneBox").Checked = true;
+                driver.Click("messageYes");
+                driver.Click("noCall");
+
+                Assert.StartsWith("You dealt. Would you like to pick up the", driver.Get<Control>("messageBox").Text);
+                Assert.False(driver.Get<bool>("choosingCard"));
+                Assert.Equal(4, driver.Get<int>("rounds"));
+                driver.Click("messageNo");
+                driver.PlayUntil(() => driver.Get<int>("trump") != up || driver.Get<Control>("messageBox").Text.StartsWith("Everyone passed."));
+            });
+        }
+
+        [Fact]
         public void PlayerMustFollowSuit()
         {
             WindowDriver.Run(driver =>
@@ -243,6 +282,7 @@ namespace Euchre.Tests
                     Assert.Contains("You unlocked a new achievement!\n\"Success!\"", driver.Messages);
                 }
                 Assert.False(driver.Get<bool>("currentGame"));
+                Assert.False(driver.Get<ToolStripMenuItem>("saveGameToolStripMenuItem").Enabled);
             });
         }
 

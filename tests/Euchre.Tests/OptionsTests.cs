@@ -9,6 +9,7 @@ namespace Euchre.Tests
     /// <summary>
     /// The Options menu as a player uses it: Game Options, Display Options and Set Player Names.
     /// </summary>
+    [Collection("Windows")]
     public class OptionsTests
     {
         private static T Find<T>(Form form, string name) where T : Control

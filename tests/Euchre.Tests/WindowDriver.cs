@@ -18,6 +18,38 @@ namespace Euchre.Tests
     /// message boxes, and lets its timer run. Its settings folder is a temporary one, and its update
     /// check goes to the stub server in stubs/ through http_proxy.
     /// </summary>
+    [CollectionDefinition("Windows")]
+    public class WindowCollection : ICollectionFixture<UpdateServer>
+    {
+    }
+
+    /// <summary>
+    /// The stub update server of stubs/, serving WindowDriver.UpdateFolder to the tests of the Windows
+    /// collection through http_proxy, and ended when they are done.
+    /// </summary>
+    public sealed class UpdateServer : IDisposable
+    {
+        private readonly Process server;
+
+        public UpdateServer()
+        {
+            Directory.CreateDirectory(Path.Combine(WindowDriver.UpdateFolder, "Euchre"));
+            string script = Path.Combine(WindowDriver.RepositoryFolder(), "stubs", "update_server.py");
+            server = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" \"" + WindowDriver.UpdateFolder + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.StandardOutput.ReadLine());
+        }
+
+        public void Dispose()
+        {
+            server.Kill();
+            server.Dispose();
+        }
+    }
+
     internal sealed class WindowDriver : IDisposable
     {
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
@@ -27,23 +59,13 @@ namespace Euchre.Tests
 
         static WindowDriver()
         {
-            Directory.CreateDirectory(Path.Combine(UpdateFolder, "Euchre"));
-            string script = Path.Combine(RepositoryFolder(), "stubs", "update_server.py");
-            Process server = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" \"" + UpdateFolder + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            });
-            string port = server.StandardOutput.ReadLine();
-            AppDomain.CurrentDomain.ProcessExit += (sender, e) => server.Kill();
-            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
             // Mono's X input method support can leave its message loop spinning; the tests type nothing
             Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
         }
 
         private static Exception error;
 
-        private static string RepositoryFolder()
+        internal static string RepositoryFolder()
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(folder, "stubs")))

@@ -274,6 +274,8 @@ namespace Euchre
             { 
                 //make sure nothing goes wrong 
                 discarding = false; 
+                choosingCard = false; 
+                rounds = 4; 
                 //sort the player's hand before it will ever need displayed 
                 players[0].sortHand(0); //don't consider trump 
                 //paint back the turned down cards 

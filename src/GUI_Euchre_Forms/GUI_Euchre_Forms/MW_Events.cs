@@ -700,6 +700,14 @@ namespace Euchre
                                 writeAch();
                                 MessageBox.Show("You unlocked a new achievement!\n\"Nines!? Really!?\"", "Achievement Unlocked", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                             }
+
+                            //check to see if the alone achievement is still locked and to see if it was the player
+                            if (!aloneAch && players[caller - 1].human)
+                            {
+                                aloneAch = true;
+                                writeAch();
+                                MessageBox.Show("You unlocked a new achievement!\n\"Who Needs a Partner?\"", "Achievement Unlocked", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                            }
                         }
                         else if (team1Tricks > 2)
                         {

@@ -71,8 +71,6 @@ namespace Euchre
 			bool loading = true;
 			bool autoStop = false;
 
-			saveGameToolStripMenuItem.Enabled = true;
-
 			Refresh ();
 
 			DialogResult r = MessageBox.Show ("A save game has been detected. Would you like to load your saved game?\n\n" +
@@ -90,6 +88,7 @@ namespace Euchre
 
 			if (loading) {
 				readTempStats ();
+				stuck = false;
 
 				players [0].human = true;
 				using (StreamReader sr = File.OpenText(SAVEFILE)) {
@@ -234,6 +233,7 @@ namespace Euchre
 					players [0].setFaceUp (true);
 
 					quitToolStripMenuItem.Enabled = true;
+					saveGameToolStripMenuItem.Enabled = true;
 
 					displayScore ();
 
@@ -490,6 +490,7 @@ namespace Euchre
 			p3DealDisp.Visible = false;
 			p4DealDisp.Visible = false;
 			quitToolStripMenuItem.Enabled = false;
+			saveGameToolStripMenuItem.Enabled = false;
 			winMsg = "";
 			if (team1Score >= playTo) {
 				winMsg = team1Name + " WINS!\n";
