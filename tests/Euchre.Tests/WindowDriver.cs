@@ -14,9 +14,7 @@ using Xunit;
 namespace Euchre.Tests
 {
     /// <summary>
-    /// Drives a Main_Window as a player does: clicks its buttons, cards and menu items, answers its
-    /// message boxes, and lets its timer run. Its settings folder is a temporary one, and its update
-    /// check goes to the stub server in stubs/ through http_proxy.
+    /// The tests that drive windows, which share the stub update server.
     /// </summary>
     [CollectionDefinition("Windows")]
     public class WindowCollection : ICollectionFixture<UpdateServer>
@@ -50,6 +48,11 @@ namespace Euchre.Tests
         }
     }
 
+    /// <summary>
+    /// Drives a Main_Window as a player does: clicks its buttons, cards and menu items, answers its
+    /// message boxes, and lets its timer run. Its settings folder is a temporary one, and its update
+    /// check goes to the stub server in stubs/ through http_proxy.
+    /// </summary>
     internal sealed class WindowDriver : IDisposable
     {
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
