@@ -352,10 +352,6 @@ namespace Euchre
             waitTimer.Enabled = false;
             bool ans = true;
             saveGameToolStripMenuItem.Enabled = true;
-            comebackSetup = false;
-            handCount = 0;
-            team1EuchredCount = 0;
-            team2EuchredCount = 0;
             if (currentGame)
             {
                 DialogResult dialog = MessageBox.Show("Are you sure you want to quit the current game and start a " +
@@ -378,6 +374,10 @@ namespace Euchre
             if (ans)
             {
                 clearTempStats();
+                comebackSetup = false;
+                handCount = 0;
+                team1EuchredCount = 0;
+                team2EuchredCount = 0;
                 //Resets scores and ticks
 
                 team1Score = 0;

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -56,10 +57,12 @@ namespace Euchre.Tests
                 Assert.True(driver.Get<Control>("p" + dealer + "DealDisp").Visible);
                 Assert.NotNull(driver.Get<PictureBox>("p1c5").Image);
 
+                driver.Set("handCount", 3);
                 driver.Answers.Enqueue(DialogResult.No);
                 driver.Click("newGameToolStripMenuItem");
                 Assert.StartsWith("Are you sure", driver.Messages.Last());
                 Assert.Equal(dealer, driver.Get<int>("dealer"));
+                Assert.Equal(3, driver.Get<int>("handCount"));
                 Assert.True(driver.Get<bool>("currentGame"));
 
                 driver.Set("t14Point", 1);
@@ -213,6 +216,30 @@ namespace Euchre.Tests
                 Assert.Equal(4, driver.Get<int>("rounds"));
                 driver.Click("messageNo");
                 driver.PlayUntil(() => driver.Get<int>("trump") != up || driver.Get<Control>("messageBox").Text.StartsWith("Everyone passed."));
+            });
+        }
+
+        [Fact]
+        public void ComputerPitchesASuitItsPartnerPlayedOffButNotTrump()
+        {
+            WindowDriver.Run(driver =>
+            {
+                driver.Start();
+                driver.Click("newGameToolStripMenuItem");
+                // hearts are trump; player 4, player 2's partner, has played off spades and trumped in
+                driver.Set("trump", 2);
+                bool[] partnerOff = driver.Get<bool[][]>("playedOff")[3];
+                partnerOff[0] = true;
+                partnerOff[1] = true;
+                EuchreCard[] hand = { new EuchreCard(2, 9, false), new EuchreCard(2, 13, false), new EuchreCard(2, 14, false), new EuchreCard(1, 12, false), new EuchreCard(4, 10, false) };
+                for (int i = 0; i < 5; i++)
+                {
+                    hand[i].setEuchreValue(2, 0);
+                    driver.Player(2).setHand(i, hand[i]);
+                }
+
+                Assert.True((bool)typeof(Main_Window).GetMethod("partnerPlayedOff", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(driver.Window, new object[] { 2 }));
+                Assert.Equal(3, driver.Get<int>("cardNum"));
             });
         }
 

@@ -339,7 +339,7 @@ namespace Euchre
             } 
             for (int i = 0; i < 4; i++) 
             { 
-                if (playedOff[partner - 1][i] && i != trump) 
+                if (playedOff[partner - 1][i] && i + 1 != trump) 
                 { 
                     //true means that the suit was playedoff 
                     oppPlayedOff[i] = true; 
@@ -358,7 +358,7 @@ namespace Euchre
                         //determines if the card fits the 
                         //criteria described above 
                         if ((players[playerNum - 1].getCard(j).getEuchreSuit(trump) 
-                            == euchreSuit) 
+                            == i + 1) 
                             && (players[playerNum - 1].getCard(j).getEuchreValue() 
                                 > highCard)) 
                         { 
