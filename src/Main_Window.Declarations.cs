@@ -442,13 +442,6 @@ namespace Euchre
         private int handCount = 0;
         private int team1EuchredCount = 0;
         private int team2EuchredCount = 0;
-        private ChangedEventHandler c;
-        private ChangedEventHandler d;
-        private ChangedEventHandler f;
-        private ChangedEventHandler g;
-        private ChangedEventHandler h;
-        private ChangedEventHandler i;
-        private ChangedEventHandler j;
         bool updateLocked = false;
         bool updateCalled = false;
         bool cardsHighlighted = false;
