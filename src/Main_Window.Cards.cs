@@ -44,10 +44,7 @@ namespace Euchre {
 			moveC5Down();
 			if(p1c4.Location.Y > c4Location.Y - 30) 
 			{
-				Point thisLocation = new Point();
-				thisLocation.X = c4Location.X;
-				thisLocation.Y = c4Location.Y - 30;
-				p1c4.Location = thisLocation;
+				p1c4.Location = new Point(c4Location.X, c4Location.Y - 30);
 				highlightCards(4);
 				displayP1Cards();
 			}
@@ -78,10 +75,7 @@ namespace Euchre {
             moveC4Down();
 			moveC3Down();
 		    if(p1c5.Location.Y > c5Location.Y - 30) {
-		       	Point thisLocation = new Point();
-				thisLocation.X = c5Location.X;
-				thisLocation.Y = c5Location.Y - 30;
-				p1c5.Location = thisLocation;
+				p1c5.Location = new Point(c5Location.X, c5Location.Y - 30);
 				highlightCards(5);
 				displayP1Cards();
 		    }
@@ -1045,7 +1039,7 @@ namespace Euchre {
                 }
                 
                 int trumpValue = players[playerNum-1].getTrumpValue(callSuit);
-                int handValue = players[playerNum-1].getHandValue(callSuit);;
+                int handValue = players[playerNum-1].getHandValue(callSuit);
                 int numInSuit = players[playerNum-1].countSuit(callSuit, callSuit);
                 int nonTrump = handValue - trumpValue;
                 int lowestCard = players[playerNum-1].getLowestCard(callSuit, trump);

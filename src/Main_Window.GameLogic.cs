@@ -121,10 +121,6 @@ namespace Euchre
             int handVal = 0;
             bool partner = false;
             bool dealerLocal = false;
-            numTrump = 0;
-            handVal = 0;
-            partner = false;
-            dealerLocal = false;
             if (dealer == playerNum)
                 dealerLocal = true;
             else dealerLocal = false;
@@ -1104,7 +1100,6 @@ namespace Euchre
         /// <returns>Whether or not the discard was successful.</returns>
         private bool order(Euchre.EuchreCard upCard, int dealer)
         {
-            bool tempBool = true;
             //When order is called, we no longer have to worry about multiple
             //players ordering multiple cards.
             ordered = true;
@@ -1142,7 +1137,7 @@ namespace Euchre
                 if (cardNum == -1)
                     cardNum = players[dealer - 1].getLowestCard(leadSuit, upCard.suit);
             }
-            return tempBool;
+            return true;
         }
         #endregion
         #endregion

@@ -46,7 +46,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						//go to next line
 						sr2.Read();
@@ -61,7 +61,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -74,7 +74,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -87,7 +87,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -100,7 +100,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -113,7 +113,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -126,7 +126,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -139,7 +139,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -152,7 +152,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -165,7 +165,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -178,7 +178,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -191,7 +191,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -204,7 +204,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -217,7 +217,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -230,7 +230,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -243,7 +243,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -256,7 +256,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -269,7 +269,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -282,7 +282,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -295,7 +295,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -308,7 +308,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -321,7 +321,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -334,7 +334,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -347,7 +347,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -360,7 +360,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -373,7 +373,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -386,7 +386,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -399,7 +399,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -412,7 +412,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -425,7 +425,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -438,7 +438,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -451,7 +451,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -464,7 +464,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -477,7 +477,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -490,7 +490,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -503,7 +503,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -516,7 +516,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -529,7 +529,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -542,7 +542,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -555,7 +555,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -568,7 +568,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -581,7 +581,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -594,7 +594,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -607,7 +607,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -620,7 +620,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -633,7 +633,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -646,7 +646,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -659,7 +659,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -672,7 +672,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -685,7 +685,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -698,7 +698,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -711,7 +711,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -724,7 +724,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -737,7 +737,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -750,7 +750,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -763,7 +763,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -776,7 +776,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -789,7 +789,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -802,7 +802,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -815,7 +815,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -828,7 +828,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -841,7 +841,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -854,7 +854,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -867,7 +867,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -880,7 +880,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -893,7 +893,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -906,7 +906,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -919,7 +919,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -932,7 +932,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -945,7 +945,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -958,7 +958,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -971,7 +971,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -984,7 +984,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -997,7 +997,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1010,7 +1010,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1023,7 +1023,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1036,7 +1036,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1049,7 +1049,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1062,7 +1062,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1075,7 +1075,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1088,7 +1088,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1101,7 +1101,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1114,7 +1114,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1127,7 +1127,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1140,7 +1140,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1153,7 +1153,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1166,7 +1166,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1179,7 +1179,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1192,7 +1192,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1205,7 +1205,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1238,7 +1238,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1249,7 +1249,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1260,7 +1260,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1271,7 +1271,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1302,7 +1302,7 @@ namespace Euchre
 					{
 						while (sr2.Peek() != 58)
 						{
-							string skir = Convert.ToString(sr2.Read());
+							sr2.Read();
 						}
 						sr2.Read();
 						sr2.Read();
@@ -1340,7 +1340,7 @@ namespace Euchre
 						sr2.Read();
 						sr2.Read();
 
-						players[1].name = Convert.ToString(sr2.ReadLine());
+						players[1].name = sr2.ReadLine();
 					}
 					if (sr.ReadLine() != null)
 					{
@@ -1351,7 +1351,7 @@ namespace Euchre
 						sr2.Read();
 						sr2.Read();
 
-						players[2].name = Convert.ToString(sr2.ReadLine());
+						players[2].name = sr2.ReadLine();
 					}
 					if (sr.ReadLine() != null)
 					{
@@ -1362,7 +1362,7 @@ namespace Euchre
 						sr2.Read();
 						sr2.Read();
 
-						players[3].name = Convert.ToString(sr2.ReadLine());
+						players[3].name = sr2.ReadLine();
 					}
 					if (sr.ReadLine() != null)
 					{
@@ -1406,7 +1406,7 @@ namespace Euchre
 						sr2.Read();
 						sr2.Read();
 
-						team1Name = Convert.ToString(sr2.ReadLine());
+						team1Name = sr2.ReadLine();
 
 						team1GamesLabel.Text = team1Name + ":";
 						team1TricksLabel.Text = team1Name + " Tricks:";
@@ -1421,7 +1421,7 @@ namespace Euchre
 						sr2.Read();
 						sr2.Read();
 
-						team2Name = Convert.ToString(sr2.ReadLine());
+						team2Name = sr2.ReadLine();
 
 						team2GamesLabel.Text = team2Name + ":";
 						team2TricksLabel.Text = team2Name + " Tricks:";

@@ -276,11 +276,10 @@ namespace Euchre
 					if (!sr.EndOfStream) {
 						cardNum = Convert.ToInt32 (sr.ReadLine ());
 						pauseTime = Convert.ToInt32 (sr.ReadLine ());
-						callingfunction = Convert.ToString (sr.ReadLine ());
+						callingfunction = sr.ReadLine ();
 						if (!sr.EndOfStream) {
 							choosingCard = Convert.ToBoolean (sr.ReadLine ());
-							bool v = Convert.ToBoolean (sr.ReadLine ());
-							if (v) {
+							if (Convert.ToBoolean (sr.ReadLine ())) {
 								messageYes.Visible = true;
 								messageNo.Visible = true;
 							}

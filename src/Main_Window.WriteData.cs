@@ -33,7 +33,7 @@ namespace Euchre
             // write the data to the file.
             using (StreamWriter file = new StreamWriter(DFILE))
             {
-                file.WriteLine(Application.ProductVersion.ToString());
+                file.WriteLine(Application.ProductVersion);
                 file.WriteLine("Team 1 Games Won: " + team1Games);
                 file.WriteLine("Team 2 Games Won: " + team2Games);
 
@@ -166,12 +166,10 @@ namespace Euchre
                 }
             }
 
-            FileInfo f = new System.IO.FileInfo(STREAKFILE);
-
             // write the data to the file.
             using (StreamWriter file = new StreamWriter(STREAKFILE))
             {
-                file.WriteLine(Application.ProductVersion.ToString());
+                file.WriteLine(Application.ProductVersion);
                 file.WriteLine("Team 1 Current Win Streak: " + team1CurStreak);
                 file.WriteLine("Team 2 Current Win Streak: " + team2CurStreak);
                 file.WriteLine("Team 1 Longest Win Streak: " + team1LongStreak);
@@ -200,8 +198,6 @@ namespace Euchre
                 {
                 }
             }
-
-            FileInfo f = new System.IO.FileInfo(TSTATSFILE);
 
             // write the data to the file.
             using (StreamWriter file = new StreamWriter(TSTATSFILE))

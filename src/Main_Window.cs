@@ -101,7 +101,7 @@ namespace Euchre
         //Link to the beta version of the program.
         private Uri BetaVerFileURI = new Uri("http://updates.example/Euchre/Beta%20Version.txt");
         //Gets the version of the program.
-        private string version = Application.ProductVersion.ToString();
+        private string version = Application.ProductVersion;
         
         //The Main_Window modules
 
@@ -1154,8 +1154,7 @@ namespace Euchre
         private void moveC1Down()
         {
             c1sel = false;
-            Point test = p1c1.Location;
-            if (test.Y != t1s2.Location.Y)
+            if (p1c1.Location.Y != t1s2.Location.Y)
             {
                 p1c1.Location = new Point(p1c1.Location.X, t1s2.Location.Y);
                 this.highlightCards(1);
@@ -1211,8 +1210,7 @@ namespace Euchre
         private void moveC2Down()
         {
             c2sel = false;
-            Point test = p1c2.Location;
-            if (test.Y != t1s2.Location.Y)
+            if (p1c2.Location.Y != t1s2.Location.Y)
             {
                 p1c2.Location = new Point(p1c2.Location.X, t1s2.Location.Y);
                 this.highlightCards(2);
