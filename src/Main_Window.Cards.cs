@@ -192,7 +192,7 @@ namespace Euchre {
 					OnOrdered(EventArgs.Empty);
 				}
 			}
-			else if(playerNum == 1 && trump != -1)
+			else if(playerNum == 1 && trump != BEFORETRUMP)
 			{
 				if(lead || legalPlay(playerNum, cardNum, leadSuit))
                 {
@@ -374,7 +374,7 @@ namespace Euchre {
 				newHand();
             }
             else 
-            if(OKNum == 1)
+            if(OKNum == AFTERCALL)
             {
 				OKNum = 0;
                 played = 0;
@@ -408,7 +408,7 @@ namespace Euchre {
                 else if(stuck) 
                     STDLabel.Visible = true;
                 displayUpCard(false);   
-                if((farmers == 3) && (trick == 0))
+                if((farmers == NINESANDTENS) && (trick == 0))
                 {
                     int i = 1;
                     do
@@ -428,14 +428,14 @@ namespace Euchre {
                 }
             }
             
-            else if(OKNum == 2)
+            else if(OKNum == NOORDER)
             {
                 OKNum = 0;
                 displayPass(playerNum);
                 OnPassed(EventArgs.Empty);
             }
             
-            else if(OKNum == 3)
+            else if(OKNum == ENDHAND)
             {
             	OKNum = 0;
                 played = 0;
@@ -449,19 +449,19 @@ namespace Euchre {
                 OnHandEnd(EventArgs.Empty);
             }
 
-            else if(OKNum == 4) {
+            else if(OKNum == NEWHAND) {
                 OKNum = 0;
                 
             	if(currentGame)
                 	newHand();
             }
             
-            else if(OKNum == 5)
+            else if(OKNum == GAMEEND)
             {
                 OKNum = 0;
                 OnGameEnd(EventArgs.Empty);
             }
-            else if(OKNum == 6)
+            else if(OKNum == ENDORDER)
             {
             
                 p1PassBox.Visible = false;
@@ -792,38 +792,38 @@ namespace Euchre {
             blackHand = 0;
             callSuit = -1;
             
-            redTrump = players[playerNum-1].getTrumpValue(2);
-            blackTrump = players[playerNum-1].getTrumpValue(4);
-            redHand = players[playerNum-1].getTrumpValue(1);
-            blackHand = players[playerNum-1].getTrumpValue(3);
+            redTrump = players[playerNum-1].getTrumpValue(HEART);
+            blackTrump = players[playerNum-1].getTrumpValue(DIAMOND);
+            redHand = players[playerNum-1].getTrumpValue(SPADE);
+            blackHand = players[playerNum-1].getTrumpValue(CLUB);
             
             switch(upCard.suit)
             {   
-                case 2:
+                case HEART:
                     redTrump = 0;
                     break;
                 
-                case 4:
+                case DIAMOND:
                     blackTrump = 0;
                     break;
                 
-                case 1:
+                case SPADE:
                     redHand = 0;
                     break;
                 
-                case 3:
+                case CLUB:
                     blackHand = 0;
                     break;
             }
             
             if(redTrump > 70)
-                callSuit = 2;
+                callSuit = HEART;
             else if(blackTrump > 70)
-                callSuit = 4;
+                callSuit = DIAMOND;
             else if(redHand > 70)
-                callSuit = 1;
+                callSuit = SPADE;
             else if(blackHand > 70)
-                callSuit = 3;
+                callSuit = CLUB;
                 
             if(callSuit != -1)
             {
@@ -838,8 +838,8 @@ namespace Euchre {
                         bowers++;
                     }
                 }
-                if(players[playerNum-1].countSuit(callSuit, callSuit) < 4 && !trumpHas[0]
-                        && !trumpHas[1] && 
+                if(players[playerNum-1].countSuit(callSuit, callSuit) < 4 && !trumpHas[RIGHT]
+                        && !trumpHas[LEFT] && 
                         bowers != 2 && 
                             (bowers != 1 || 
                              players[playerNum-1].countSuit(callSuit, callSuit) != 1))
@@ -858,7 +858,7 @@ namespace Euchre {
                     }
                 }
                 if(bowers >= 3)
-                    callSuit = 0;
+                    callSuit = NOTRUMP;
                 else if(bowers == 2)
                 {
                     for(int i = 0; i < players[playerNum-1].numOfCards; i++)
@@ -869,7 +869,7 @@ namespace Euchre {
                         }
                     }
                     if(lowBower >= 2)
-                        callSuit = 0;
+                        callSuit = NOTRUMP;
                 }                                                   
             }
             
@@ -890,32 +890,32 @@ namespace Euchre {
             {
                 if(stickDeal)
                 {   
-                    int suit = 0;
+                    int suit = NOTRUMP;
 
                     switch(upCard.suit)
                     {   
-                        case 2:
+                        case HEART:
                             redTrump = 0;
                             break;
                         
-                        case 4:
+                        case DIAMOND:
                             blackTrump = 0;
                             break;
                         
-                        case 1:
+                        case SPADE:
                             redHand = 0;
                             break;
                         
-                        case 3:
+                        case CLUB:
                             blackHand = 0;
                             break;
                     }
                     if(redTrump >= blackTrump && redTrump >= redHand && redTrump >= blackHand)    //red is best
-                        suit = 2;
+                        suit = HEART;
                     else if(blackTrump >= redTrump && blackTrump >= redHand && blackTrump >= blackHand)  //black is best
-                        suit = 4;
+                        suit = DIAMOND;
                     else if(redHand >= redTrump && redHand >= blackTrump && redHand >= blackHand)  //red is best
-                        suit = 1;
+                        suit = SPADE;
                     else if(noTrumpOption == true)
                     {
                         int bowers = 0;
@@ -929,7 +929,7 @@ namespace Euchre {
                             }
                         }
                         if(bowers >= 3)
-                            callSuit = 0;
+                            callSuit = NOTRUMP;
                         else if(bowers == 2)
                         {
                             for(int i = 0; i < players[playerNum-1].numOfCards; i++)
@@ -940,13 +940,13 @@ namespace Euchre {
                                 }
                             }
                             if(lowBower >= 2)
-                                callSuit = 0;
+                                callSuit = NOTRUMP;
                         }   
                         else
-                            suit = 3;
+                            suit = CLUB;
                     }
                     else
-                        suit = 3;
+                        suit = CLUB;
                         
                     ordered = true;                    
                     callSuit = suit;
@@ -1030,7 +1030,7 @@ namespace Euchre {
         private bool computerAlone(int playerNum)
         {   
             bool cAlone = false;
-            if(trump != 0)
+            if(trump != NOTRUMP)
             {
             
                 for(int i = 0; i < players[playerNum-1].numOfCards; i++)
@@ -1047,13 +1047,13 @@ namespace Euchre {
                 numOfSuits = players[playerNum-1].getNumOfSuits(trump);
                 
                 if(numInSuit == 5 ||
-                    ((trumpHas[0] && trumpHas[1] && numInSuit > 2) &&
+                    ((trumpHas[RIGHT] && trumpHas[LEFT] && numInSuit > 2) &&
                      (nonTrump > 26 || 
                       (numOfSuits == 2 && 
                       (nonTrump - players[playerNum-1].getCard(lowestCard).value) > 13))) ||
-                    ((trumpHas[0] && trumpHas[1] && trumpHas[2]) || //this is 3 bowers and then check for tie breaker
-                     (trumpHas[0] && trumpHas[1] && trumpHas[3] && numInSuit == 4) ||
-                     ((trumpHas[0] || trumpHas[1]) && (numInSuit == 4 && nonTrump > 13))))
+                    ((trumpHas[RIGHT] && trumpHas[LEFT] && trumpHas[ACE]) || //this is 3 bowers and then check for tie breaker
+                     (trumpHas[RIGHT] && trumpHas[LEFT] && trumpHas[KING] && numInSuit == 4) ||
+                     ((trumpHas[RIGHT] || trumpHas[LEFT]) && (numInSuit == 4 && nonTrump > 13))))
                     cAlone = true;
             }
             else

@@ -197,9 +197,9 @@ namespace Euchre
         private bool c3sel = false;
         private bool c4sel = false;
         private bool c5sel = false;
-        private int cardBack = 0;
-        private int aceOfSpades = 0;
-        private int OKNum = PLAYER1;
+        private int cardBack = BLUE;
+        private int aceOfSpades = NORMAL;
+        private int OKNum = 0;
         private int caller;
         private int leader;
         private int team1Tricks = 0;

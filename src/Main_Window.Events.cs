@@ -84,7 +84,7 @@ namespace Euchre
                     displayUpCard(true);
 
                     //handeds off to the end of hand method
-                    OKNum = 2;
+                    OKNum = NOORDER;
                     pauseForOK();
                 }
                 else
@@ -229,7 +229,7 @@ namespace Euchre
             this.aloneBox.Enabled = false;
 
             //makes sure the hand was called, if true finds suits and sorts
-            if (trump != 0)
+            if (trump != NOTRUMP)
             {
                 //changes the value of the callers cards to include the trump
                 for (int i = 0; i < players[caller-1].numOfCards; i++)
@@ -253,7 +253,7 @@ namespace Euchre
                 displayP1Cards();
                 
                 //checks for new achievement, player has called a hand with one of each trump
-                if (!perfectHandAch && players[caller-1].human && trumpHas[0] && trumpHas[1] && trumpHas[2] && trumpHas[3] && trumpHas[4])
+                if (!perfectHandAch && players[caller-1].human && trumpHas[RIGHT] && trumpHas[LEFT] && trumpHas[ACE] && trumpHas[KING] && trumpHas[QUEEN])
                 {
                     perfectHandAch = true;
                     writeAch();
@@ -378,31 +378,31 @@ namespace Euchre
             {
                 if (temp == 32)
                 {
-                    trumpPlayed[0] = true;
+                    trumpPlayed[RIGHT] = true;
                 }
                 else if (temp == 30)
                 {
-                    trumpPlayed[1] = true;
+                    trumpPlayed[LEFT] = true;
                 }
                 else if (temp == 28)
                 {
-                    trumpPlayed[2] = true;
+                    trumpPlayed[ACE] = true;
                 }
                 else if (temp == 26)
                 {
-                    trumpPlayed[3] = true;
+                    trumpPlayed[KING] = true;
                 }
                 else if (temp == 24)
                 {
-                    trumpPlayed[4] = true;
+                    trumpPlayed[QUEEN] = true;
                 }
                 else if (temp == 20)
                 {
-                    trumpPlayed[5] = true;
+                    trumpPlayed[TEN] = true;
                 }
                 else
                 {
-                    trumpPlayed[6] = true;
+                    trumpPlayed[NINE] = true;
                 }
             }
             #endregion
@@ -572,11 +572,11 @@ namespace Euchre
 
             if (trick == 5)
             {
-                OKNum = 3; //to end the hand and move on
+                OKNum = ENDHAND; //to end the hand and move on
             }
             else
             {
-                OKNum = 1; //to start next trick
+                OKNum = AFTERCALL; //to start next trick
             }
 
             //displays tricks taken
@@ -1171,7 +1171,7 @@ namespace Euchre
                 messageBox.Text = outcome;
 
                 //pauses and ends the hand
-                OKNum = 4;
+                OKNum = NEWHAND;
                 pauseForOK();
             }
             else if (allPass == true)
@@ -1189,7 +1189,7 @@ namespace Euchre
                     }
                 }
 
-                OKNum = 2;
+                OKNum = NOORDER;
                 pauseForOK();
             }
             else if (redeal == true)
@@ -1205,7 +1205,7 @@ namespace Euchre
                     }
                 }
 
-                OKNum = 2;
+                OKNum = NOORDER;
                 pauseForOK();
             }
 
@@ -1242,7 +1242,7 @@ namespace Euchre
             //check to see if a team won and display winner if yes
             if (team1Score >= playTo || team2Score >= playTo)
             {
-                OKNum = 5;
+                OKNum = GAMEEND;
                 pauseForOK();
             }            
         }

@@ -53,7 +53,7 @@ namespace Euchre
                     messageBox.Text = "You cannot pick up the " + upCard.ToString() + " because you do not have any " + suitString(upCard.suit) + " in your hand.";
                 else
                     messageBox.Text = "You cannot order the " + upCard.ToString() + " because you do not have any " + suitString(upCard.suit) + " in your hand.";
-                OKNum = 2;
+                OKNum = NOORDER;
                 pauseForOK();
             }
         }
@@ -76,21 +76,21 @@ namespace Euchre
                     messageBox.Text += " turn to play a card. " + suitString(leadSuit) + " was led by " + players[leader - 1].name + "\n";
                 if (caller == playerNum)
                 {
-                    if (trump != 0)
+                    if (trump != NOTRUMP)
                         messageBox.Text += "You called " + suitString(trump) + " as trump.";
                     else
                         messageBox.Text += "You called " + suitString(trump) + ".";
                 }
                 else if (caller == players[playerNum - 1].getPartner())
                 {
-                    if (trump != 0)
+                    if (trump != NOTRUMP)
                         messageBox.Text += "Your partner called " + suitString(trump) + " as trump.";
                     else
                         messageBox.Text += "Your partner called " + suitString(trump) + ".";
                 }
                 else
                 {
-                    if (trump != 0)
+                    if (trump != NOTRUMP)
                         messageBox.Text += players[caller - 1].name + " called " + suitString(trump) + " as trump.";
                     else
                         messageBox.Text += players[caller - 1].name + " called " + suitString(trump) + ".";
@@ -136,7 +136,7 @@ namespace Euchre
 
             findTrump(playerNum);
             numTrump = players[playerNum - 1].countSuit(upCard.suit, upCard.suit);
-            if (trumpHas[1])
+            if (trumpHas[LEFT])
                 numTrump++;
             handVal = players[playerNum - 1].getHandValue(upCard.suit) - outputVal;
 
@@ -145,17 +145,17 @@ namespace Euchre
                 outputVal += upCard.getEuchreValue();
                 numTrump++;
                 if (upCard.value == 11)
-                    trumpHas[0] = true;
+                    trumpHas[RIGHT] = true;
                 else if (upCard.value == 14)
-                    trumpHas[2] = true;
+                    trumpHas[ACE] = true;
                 else if(upCard.value == 13)
-                    trumpHas[3] = true;
+                    trumpHas[KING] = true;
                 else if (upCard.value == 12)
-                    trumpHas[4] = true;
+                    trumpHas[QUEEN] = true;
                 else if (upCard.value == 10)
-                    trumpHas[5] = true;
+                    trumpHas[TEN] = true;
                 else if (upCard.value == 9)
-                    trumpHas[6] = true;
+                    trumpHas[NINE] = true;
             }
 
             if (dealerLocal && numTrump != 5)
@@ -170,7 +170,7 @@ namespace Euchre
                 if ((players[playerNum - 1].getCard(j).value == 14) && (players[playerNum - 1].getCard(j).suit != upCard.suit))
                     numLeftBowers++;
             }
-            if (((numTrump >= 4) || trumpHas[0] || trumpHas[1] || (numLeftBowers != 0)) )
+            if (((numTrump >= 4) || trumpHas[RIGHT] || trumpHas[LEFT] || (numLeftBowers != 0)) )
             {
                 if (!players[playerNum - 1].human && (outputVal > 54 && numTrump > 2) && ((outputVal > 62) || ((outputVal > 58) && (handVal >= 27))))
                 {
@@ -258,7 +258,7 @@ namespace Euchre
                 if (played == 0)
                 { 
                     //If there is a trump declared
-                    if (trump != 0)
+                    if (trump != NOTRUMP)
                     { 
                         if (alone && caller == playerNum)
                         {
@@ -274,7 +274,7 @@ namespace Euchre
                         {
                             if (((playerNum == 1 || playerNum == 3) && team1Tricks == 0) || ((playerNum == 2 || playerNum == 4) && team2Tricks == 0))
                             {
-                                if (!trumpPlayed[0] && partner != caller && caller != playerNum && !trumpPlayed[0] && trumpHas[1] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[0] && !trumpHas[2])
+                                if (!trumpPlayed[RIGHT] && partner != caller && caller != playerNum && !trumpPlayed[RIGHT] && trumpHas[LEFT] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[RIGHT] && !trumpHas[ACE])
                                 {
                                     cardNum = highestCard;
                                     if (cardNum != -1)
@@ -303,7 +303,7 @@ namespace Euchre
                         {
                             if (((playerNum == 1 || playerNum == 3) && team1Tricks == 0) || ((playerNum == 2 || playerNum == 4) && team2Tricks == 0))
                             {
-                                if (!trumpPlayed[0] && partner != caller && caller != playerNum && !trumpPlayed[0] && trumpHas[1] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[0] && !trumpHas[2])
+                                if (!trumpPlayed[RIGHT] && partner != caller && caller != playerNum && !trumpPlayed[RIGHT] && trumpHas[LEFT] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[RIGHT] && !trumpHas[ACE])
                                 {
                                     cardNum = highestCard;
                                     if (cardNum != -1)
@@ -407,7 +407,7 @@ namespace Euchre
                         {
                             if (((playerNum == 1 || playerNum == 3) && team1Tricks == 0) || ((playerNum == 2 || playerNum == 4) && team2Tricks == 0))
                             {
-                                if (!trumpPlayed[0] && partner != caller && caller != playerNum && !trumpPlayed[0] && trumpHas[1] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[0] && !trumpHas[2])
+                                if (!trumpPlayed[RIGHT] && partner != caller && caller != playerNum && !trumpPlayed[RIGHT] && trumpHas[LEFT] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[RIGHT] && !trumpHas[ACE])
                                 {
                                         if (leader != caller)
                                     {
@@ -451,7 +451,7 @@ namespace Euchre
                         found = false;
                         if (((playerNum == 1 || playerNum == 3) && team1Tricks == 0) || ((playerNum == 2 || playerNum == 4) && team2Tricks == 0))
                         {
-                            if (!trumpPlayed[0] && players[playerNum - 1].getPartner() != caller && caller != playerNum && !trumpPlayed[0] && trumpHas[1] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[0] && !trumpHas[2])
+                            if (!trumpPlayed[RIGHT] && players[playerNum - 1].getPartner() != caller && caller != playerNum && !trumpPlayed[RIGHT] && trumpHas[LEFT] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[RIGHT] && !trumpHas[ACE])
                             {
                                 if (leadSuit == trump && playedCard[0].getEuchreValue() == 32)
                                 {
@@ -541,7 +541,7 @@ namespace Euchre
                     {
                         if (((playerNum == 1 || playerNum == 3) && team1Tricks == 0) || ((playerNum == 2 || playerNum == 4) && team2Tricks == 0))
                         {
-                            if (!trumpPlayed[0] && players[playerNum - 1].getPartner() != caller && caller != playerNum && !trumpPlayed[0] && trumpHas[1] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[0] && !trumpHas[2])
+                            if (!trumpPlayed[RIGHT] && players[playerNum - 1].getPartner() != caller && caller != playerNum && !trumpPlayed[RIGHT] && trumpHas[LEFT] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[RIGHT] && !trumpHas[ACE])
                             {
                                 if (leadSuit == trump && playedCard[0].getEuchreValue() == 32)
                                 {
@@ -700,7 +700,7 @@ namespace Euchre
                     {
                         if (((playerNum == 1 || playerNum == 3) && team1Tricks == 0) || ((playerNum == 2 || playerNum == 4) && team2Tricks == 0))
                         {
-                            if (!trumpPlayed[0] && players[playerNum - 1].getPartner() != caller && caller != playerNum && !trumpPlayed[0] && trumpHas[1] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[0] && !trumpHas[2])
+                            if (!trumpPlayed[RIGHT] && players[playerNum - 1].getPartner() != caller && caller != playerNum && !trumpPlayed[RIGHT] && trumpHas[LEFT] && players[playerNum - 1].countSuit(trump, trump) == 2 && !trumpHas[RIGHT] && !trumpHas[ACE])
                             {
                                 if (leadSuit == trump && playedCard[0].getEuchreValue() == 32)
                                 {
@@ -888,7 +888,7 @@ namespace Euchre
             if (!players[dealer-1].human)
             {
                 messageBox.Text = "The " + upCard.ToString() + " has been turned over by " + players[dealer-1].name + ".";
-                OKNum = 6;
+                OKNum = ENDORDER;
                 pauseForOK();
             }
             else if(!redeal && players[playerNum - 1].human)
@@ -937,19 +937,19 @@ namespace Euchre
             string temp;
             switch (suit)
             {
-                case 0:
+                case NOTRUMP:
                     temp = "No Trump";
                     break;
-                case 1:
+                case SPADE:
                     temp = "Spades";
                     break;
-                case 3:
+                case CLUB:
                     temp = "Clubs";
                     break;
-                case 4:
+                case DIAMOND:
                     temp = "Diamonds";
                     break;
-                case 2:
+                case HEART:
                     temp = "Hearts";
                     break;
                 default:
@@ -977,7 +977,7 @@ namespace Euchre
             callerBox.Visible = true;
             aloneBox.Visible = false;
             aloneBox.Enabled = false;
-            if (trump != 0)
+            if (trump != NOTRUMP)
             {
                 for (int j = 0; j < players[caller - 1].numOfCards; j++)
                 {
@@ -989,7 +989,7 @@ namespace Euchre
             {
                 rounds = 3;
                 count = 0;
-                if (trump != 0 && !ninesAch && players[caller-1].human == true)
+                if (trump != NOTRUMP && !ninesAch && players[caller-1].human == true)
                 {
                     for (int j = 0; j < players[caller - 1].numOfCards; j++)
                     {
@@ -1020,7 +1020,7 @@ namespace Euchre
                     messageBox.Text += " to ";
                     messageBox.Text += players[dealer - 1].name;
                 }
-                else if (trump != 0)
+                else if (trump != NOTRUMP)
                 {
                     messageBox.Text = suitString(callSuit);
                     messageBox.Text += " has been called by ";
@@ -1034,7 +1034,7 @@ namespace Euchre
             }
             else
             {
-                if (trump != 0)
+                if (trump != NOTRUMP)
                 {
                     messageBox.Text = "You called " + suitString(callSuit);
                 }
@@ -1073,7 +1073,7 @@ namespace Euchre
                 stuck = true;
                 STDLabel.Visible = true;
             }
-            OKNum = 1;
+            OKNum = AFTERCALL;
             pauseForOK();
         }
         /// <summary>
@@ -1115,7 +1115,7 @@ namespace Euchre
                     messageBox.Text = "Your partner called " + this.suitString(upCard.suit) + " and is going alone. You do not need to discard.";
                     cardNum = -1;
                     choosingCard = false;
-                    OKNum = 1;
+                    OKNum = AFTERCALL;
                     pauseForOK();
                 }
                 else if (caller != dealer)

@@ -174,25 +174,25 @@ namespace Euchre
             { 
                 if (players[playerNum - 1].getCard(i).getEuchreValue() 
                     == 32) 
-                    trumpHas[0] = true; 
+                    trumpHas[RIGHT] = true; 
                 else if (players[playerNum - 1].getCard(i).getEuchreValue() 
                     == 30) 
-                    trumpHas[1] = true; 
+                    trumpHas[LEFT] = true; 
                 else if (players[playerNum - 1].getCard(i).getEuchreValue() 
                     == 28) 
-                    trumpHas[2] = true; 
+                    trumpHas[ACE] = true; 
                 else if (players[playerNum - 1].getCard(i).getEuchreValue() 
                     == 26) 
-                    trumpHas[3] = true; 
+                    trumpHas[KING] = true; 
                 else if (players[playerNum - 1].getCard(i).getEuchreValue() 
                     == 24) 
-                    trumpHas[4] = true; 
+                    trumpHas[QUEEN] = true; 
                 else if (players[playerNum - 1].getCard(i).getEuchreValue() 
                     == 20) 
-                    trumpHas[5] = true; 
+                    trumpHas[TEN] = true; 
                 else if (players[playerNum - 1].getCard(i).getEuchreValue() 
                     == 18) 
-                    trumpHas[6] = true; 
+                    trumpHas[NINE] = true; 
             } 
         } 
         /// <summary> 
@@ -219,32 +219,32 @@ namespace Euchre
             //determines if the turned over suit, cannot be called, 
             //or if the suit is not present in the 
             //player's hand, then it must not be called 
-            if (((upCard.suit == 1) 
-                || !players[playerNum - 1].hasSuit(1, 0))) 
+            if (((upCard.suit == SPADE) 
+                || !players[playerNum - 1].hasSuit(SPADE, 0))) 
                 callSpades.Enabled = false; 
             else 
                 callSpades.Enabled = true; 
             //determines if the turned over suit, cannot be called, 
             //or if the suit is not present in the 
             //player's hand, then it must not be called 
-            if (((upCard.suit == 2) 
-                || !players[playerNum - 1].hasSuit(2, 0))) 
+            if (((upCard.suit == HEART) 
+                || !players[playerNum - 1].hasSuit(HEART, 0))) 
                 callHearts.Enabled = false; 
             else 
                 callHearts.Enabled = true; 
             //determines if the turned over suit, cannot be called, 
             //or if the suit is not present in the 
             //player's hand, then it must not be called 
-            if ((upCard.suit == 3) 
-                || !players[playerNum - 1].hasSuit(3, 0)) 
+            if ((upCard.suit == CLUB) 
+                || !players[playerNum - 1].hasSuit(CLUB, 0)) 
                 callClubs.Enabled = false; 
             else 
                 callClubs.Enabled = true; 
             //determines if the turned over suit, cannot be called, 
             //or if the suit is not present in the 
             //player's hand, then it must not be called 
-            if ((upCard.suit == 4) 
-                || !players[playerNum - 1].hasSuit(4, 0)) 
+            if ((upCard.suit == DIAMOND) 
+                || !players[playerNum - 1].hasSuit(DIAMOND, 0)) 
                 callDiamonds.Enabled = false; 
             else 
                 callDiamonds.Enabled = true; 
@@ -401,25 +401,25 @@ namespace Euchre
             //top card in the queue is 
             switch (highTrumpQ) 
             { 
-                case 0: 
+                case RIGHT: 
                     highTrump = 32; 
                     break; 
-                case 1: 
+                case LEFT: 
                     highTrump = 30; 
                     break; 
-                case 2: 
+                case ACE: 
                     highTrump = 28; 
                     break; 
-                case 3: 
+                case KING: 
                     highTrump = 26; 
                     break; 
-                case 4: 
+                case QUEEN: 
                     highTrump = 24; 
                     break; 
-                case 5: 
+                case TEN: 
                     highTrump = 20; 
                     break; 
-                case 6: 
+                case NINE: 
                     highTrump = 18; 
                     break; 
                 default: 
@@ -602,7 +602,7 @@ namespace Euchre
             if (redeal) //human did not choose to be a farmer 
             { 
                 redeal = false; 
-                if (farmers == 2) //human will have to call trump 
+                if (farmers == ACENOFACE) //human will have to call trump 
                 { 
                     if (players[playerNum - 1].human) 
                         humanOrder(); 
@@ -648,8 +648,8 @@ namespace Euchre
         { 
             //make trump buttons invisible and get suit called from the button 
             invalidateTrumpButtons(); 
-            callSuit = 1; 
-            OKNum = 1; 
+            callSuit = SPADE; 
+            OKNum = AFTERCALL; 
             pauseForOK(); 
             OnCalled(EventArgs.Empty); 
         } 
@@ -662,8 +662,8 @@ namespace Euchre
         { 
             //makes trump buttons invisible and gets suit called from the button 
             invalidateTrumpButtons(); 
-            callSuit = 2; 
-            OKNum = 1; 
+            callSuit = HEART; 
+            OKNum = AFTERCALL; 
             pauseForOK(); 
             OnCalled(EventArgs.Empty); 
         } 
@@ -676,8 +676,8 @@ namespace Euchre
         { 
             //make trump buttons invisible and get suit called from the button 
             invalidateTrumpButtons(); 
-            callSuit = 3; 
-            OKNum = 1; 
+            callSuit = CLUB; 
+            OKNum = AFTERCALL; 
             pauseForOK(); 
             OnCalled(EventArgs.Empty); 
         } 
@@ -690,8 +690,8 @@ namespace Euchre
         { 
             //make trump buttons invisible and get suit called from the button 
             invalidateTrumpButtons(); 
-            callSuit = 4; 
-            OKNum = 1; 
+            callSuit = DIAMOND; 
+            OKNum = AFTERCALL; 
             pauseForOK(); 
             OnCalled(EventArgs.Empty); 
         } 
@@ -704,8 +704,8 @@ namespace Euchre
         { 
             //make trump buttons invisible and get suit called from the button 
             invalidateTrumpButtons(); 
-            callSuit = 0; 
-            OKNum = 1; 
+            callSuit = NOTRUMP; 
+            OKNum = AFTERCALL; 
             pauseForOK(); 
             OnCalled(EventArgs.Empty); 
         } 
@@ -782,7 +782,7 @@ namespace Euchre
             leader = 0; 
             played = 0; 
             trick = 0; 
-            trump = -1; 
+            trump = BEFORETRUMP; 
             turned = false; 
             callSuit = -1; 
             caller = 0; 
@@ -858,7 +858,7 @@ namespace Euchre
             STDLabel.Visible = false; 
             aloneLabel.Visible = false; 
             bringCardsToFront(); 
-            if (farmers == 2) //if the game is going to determine the farmers 
+            if (farmers == ACENOFACE) //if the game is going to determine the farmers 
             { 
                 int round = 1; //round 1 of ordering up farmers 
                 do 
@@ -1061,7 +1061,7 @@ namespace Euchre
                     t1s1.Visible = false; 
                     t1s2.Image = tempcard.display(cardBack, aceOfSpades); 
                     t1s2.Visible = true; 
-                    if (cardBack == 0) 
+                    if (cardBack == BLUE) 
                         t1s3.Image = Resources.BBH; 
                     else 
                         t1s3.Image = Resources.RBH; 
@@ -1072,7 +1072,7 @@ namespace Euchre
                     t1s1.Visible = false; 
                     t1s2.Image = displayTwo(1); 
                     t1s2.Visible = true; 
-                    if (cardBack == 0) 
+                    if (cardBack == BLUE) 
                         t1s3.Image = Resources.BBH; 
                     else 
                         t1s3.Image = Resources.RBH; 
@@ -1084,7 +1084,7 @@ namespace Euchre
                     t1s2.Image = displayTwo(1); 
                     t1s2.Visible = true; 
                     t1s2.BringToFront(); 
-                    if (cardBack == 0) 
+                    if (cardBack == BLUE) 
                         t1s3.Image = Resources.BBH; 
                     else 
                         t1s3.Image = Resources.RBH; 
@@ -1095,7 +1095,7 @@ namespace Euchre
                     t1s2.Image = displayThree(1); 
                     t1s2.Visible = true; 
                     t1s2.BringToFront(); 
-                    if (cardBack == 0) 
+                    if (cardBack == BLUE) 
                         t1s3.Image = Resources.BBH; 
                     else 
                         t1s3.Image = Resources.RBH;  
@@ -1154,7 +1154,7 @@ namespace Euchre
                     t2s1.Visible = false; 
                     t2s2.Image = tempcard.display(cardBack, aceOfSpades); 
                     t2s2.Visible = true; 
-                    if (cardBack == 0) 
+                    if (cardBack == BLUE) 
                         t2s3.Image = Resources.BBH; 
                     else 
                         t2s3.Image = Resources.RBH; 
@@ -1165,7 +1165,7 @@ namespace Euchre
                     t2s1.Visible = false; 
                     t2s2.Image = displayTwo(2); 
                     t2s2.Visible = true; 
-                    if (cardBack == 0) 
+                    if (cardBack == BLUE) 
                         t2s3.Image = Resources.BBH; 
                     else 
                         t2s3.Image = Resources.RBH; 
@@ -1177,7 +1177,7 @@ namespace Euchre
                     t2s2.Image = displayTwo(2); 
                     t2s2.Visible = true; 
                     t2s2.BringToFront(); 
-                    if (cardBack == 0) 
+                    if (cardBack == BLUE) 
                         t2s3.Image = Resources.BBH; 
                     else 
                         t2s3.Image = Resources.RBH; 
@@ -1188,7 +1188,7 @@ namespace Euchre
                     t2s2.Image = displayThree(2); 
                     t2s2.Visible = true; 
                     t2s2.BringToFront(); 
-                    if (cardBack == 0) 
+                    if (cardBack == BLUE) 
                         t2s3.Image = Resources.BBH; 
                     else 
                         t2s3.Image = Resources.RBH; 
@@ -1227,16 +1227,16 @@ namespace Euchre
             { 
                 switch (team1ScoreSuit) 
                 { 
-                    case 1: 
+                    case SPADE: 
                         two = Euchre.Properties.Resources._2S; 
                         break; 
-                    case 2: 
+                    case HEART: 
                         two = Euchre.Properties.Resources._2H; 
                         break; 
-                    case 3: 
+                    case CLUB: 
                         two = Euchre.Properties.Resources._2C; 
                         break; 
-                    case 4: 
+                    case DIAMOND: 
                         two = Euchre.Properties.Resources._2D; 
                         break; 
                 } 
@@ -1246,16 +1246,16 @@ namespace Euchre
             { 
                 switch (team2ScoreSuit) 
                 { 
-                    case 1: 
+                    case SPADE: 
                         two = Euchre.Properties.Resources._2S; 
                         break; 
-                    case 2: 
+                    case HEART: 
                         two = Euchre.Properties.Resources._2H; 
                         break; 
-                    case 3: 
+                    case CLUB: 
                         two = Euchre.Properties.Resources._2C; 
                         break; 
-                    case 4: 
+                    case DIAMOND: 
                         two = Euchre.Properties.Resources._2D; 
                         break; 
                 } 
@@ -1274,16 +1274,16 @@ namespace Euchre
             { 
                 switch (team1ScoreSuit) 
                 { 
-                    case 1: 
+                    case SPADE: 
                         three = Euchre.Properties.Resources._3S; 
                         break; 
-                    case 2: 
+                    case HEART: 
                         three = Euchre.Properties.Resources._3H; 
                         break; 
-                    case 3: 
+                    case CLUB: 
                         three = Euchre.Properties.Resources._3C; 
                         break; 
-                    case 4: 
+                    case DIAMOND: 
                         three = Euchre.Properties.Resources._3D; 
                         break; 
                 } 
@@ -1293,16 +1293,16 @@ namespace Euchre
             { 
                 switch (team2ScoreSuit) 
                 { 
-                    case 1: 
+                    case SPADE: 
                         three = Euchre.Properties.Resources._3S; 
                         break; 
-                    case 2: 
+                    case HEART: 
                         three = Euchre.Properties.Resources._3H; 
                         break; 
-                    case 3: 
+                    case CLUB: 
                         three = Euchre.Properties.Resources._3C; 
                         break; 
-                    case 4: 
+                    case DIAMOND: 
                         three = Euchre.Properties.Resources._3D; 
                         break; 
                 } 

@@ -290,12 +290,12 @@ namespace Euchre
 
 				if (!autoStop) {
 					if (OKNum != 0) {
-						if (OKNum == 2) {
+						if (OKNum == NOORDER) {
 							upCard.faceup = true;
 							displayUpCard (true);
-						} else if (OKNum == 4)
+						} else if (OKNum == NEWHAND)
 							displayTricks ();
-						else if (OKNum == 6) {
+						else if (OKNum == ENDORDER) {
 							;
 						} else {
 							trumpLabel.Visible = true;

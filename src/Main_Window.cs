@@ -32,10 +32,10 @@ namespace Euchre
 
         private int seed = (int)(DateTime.Now.Ticks);
         private EuchreDeck deck = new EuchreDeck();
-        private int team1ScoreSuit = 2;
-        private int team2ScoreSuit = 1;
+        private int team1ScoreSuit = HEART;
+        private int team2ScoreSuit = SPADE;
 
-        private int trump = -1;
+        private int trump = BEFORETRUMP;
         private int rounds = 4;
 
         private int callSuit = -1;
@@ -49,7 +49,7 @@ namespace Euchre
         private string team1Name = "Team 1";
         private string team2Name = "Team 2";
         
-        private int farmers = 2;
+        private int farmers = ACENOFACE;
 
         //Current player
 
@@ -255,7 +255,7 @@ namespace Euchre
 
                 displayTricks();
 
-                if (trump != -1)
+                if (trump != BEFORETRUMP)
                 {
                     callerBox.Text = players[caller - 1].name;
                 }
@@ -476,11 +476,11 @@ namespace Euchre
             {
                 redeal = false;
             }
-            else if (farmers == 1)
+            else if (farmers == NOFARMERS)
             {
                 redeal = false;
             }
-            else if (farmers == 2)
+            else if (farmers == ACENOFACE)
             {
 
                 for (int i = 0; i < 5; i++)
@@ -504,7 +504,7 @@ namespace Euchre
 
                 }
             }
-            else if (farmers == 3)
+            else if (farmers == NINESANDTENS)
             {
                 for (int i = 0; i < 5; i++)
                 {
@@ -542,7 +542,7 @@ namespace Euchre
                 players[playerNum - 1].setFaceUp(true);
                 messageBox.Text = players[playerNum - 1].name + " has a farmer's hand and would " +
                         "like a re-deal.\nThe hand has been revealed to show the farmer's hand.";
-                OKNum = 4;
+                OKNum = NEWHAND;
                 switch (playerNum)
                 {
                     case 1:
