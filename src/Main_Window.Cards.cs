@@ -785,44 +785,40 @@ namespace Euchre {
         private void computerCall()
         {
             allPass = false;
-            int redTrump, blackTrump, redHand, blackHand;
-            redTrump = 0;
-            blackTrump = 0;
-            redHand = 0;
-            blackHand = 0;
+            int heartsValue, diamondsValue, spadesValue, clubsValue;
             callSuit = -1;
             
-            redTrump = players[playerNum-1].getTrumpValue(HEART);
-            blackTrump = players[playerNum-1].getTrumpValue(DIAMOND);
-            redHand = players[playerNum-1].getTrumpValue(SPADE);
-            blackHand = players[playerNum-1].getTrumpValue(CLUB);
+            heartsValue = players[playerNum-1].getTrumpValue(HEART);
+            diamondsValue = players[playerNum-1].getTrumpValue(DIAMOND);
+            spadesValue = players[playerNum-1].getTrumpValue(SPADE);
+            clubsValue = players[playerNum-1].getTrumpValue(CLUB);
             
             switch(upCard.suit)
             {   
                 case HEART:
-                    redTrump = 0;
+                    heartsValue = 0;
                     break;
                 
                 case DIAMOND:
-                    blackTrump = 0;
+                    diamondsValue = 0;
                     break;
                 
                 case SPADE:
-                    redHand = 0;
+                    spadesValue = 0;
                     break;
                 
                 case CLUB:
-                    blackHand = 0;
+                    clubsValue = 0;
                     break;
             }
             
-            if(redTrump > 70)
+            if(heartsValue > 70)
                 callSuit = HEART;
-            else if(blackTrump > 70)
+            else if(diamondsValue > 70)
                 callSuit = DIAMOND;
-            else if(redHand > 70)
+            else if(spadesValue > 70)
                 callSuit = SPADE;
-            else if(blackHand > 70)
+            else if(clubsValue > 70)
                 callSuit = CLUB;
                 
             if(callSuit != -1)
@@ -895,26 +891,26 @@ namespace Euchre {
                     switch(upCard.suit)
                     {   
                         case HEART:
-                            redTrump = 0;
+                            heartsValue = 0;
                             break;
                         
                         case DIAMOND:
-                            blackTrump = 0;
+                            diamondsValue = 0;
                             break;
                         
                         case SPADE:
-                            redHand = 0;
+                            spadesValue = 0;
                             break;
                         
                         case CLUB:
-                            blackHand = 0;
+                            clubsValue = 0;
                             break;
                     }
-                    if(redTrump >= blackTrump && redTrump >= redHand && redTrump >= blackHand)    //red is best
+                    if(heartsValue >= diamondsValue && heartsValue >= spadesValue && heartsValue >= clubsValue)    //hearts are best
                         suit = HEART;
-                    else if(blackTrump >= redTrump && blackTrump >= redHand && blackTrump >= blackHand)  //black is best
+                    else if(diamondsValue >= heartsValue && diamondsValue >= spadesValue && diamondsValue >= clubsValue)  //diamonds are best
                         suit = DIAMOND;
-                    else if(redHand >= redTrump && redHand >= blackTrump && redHand >= blackHand)  //red is best
+                    else if(spadesValue >= heartsValue && spadesValue >= diamondsValue && spadesValue >= clubsValue)  //spades are best
                         suit = SPADE;
                     else if(noTrumpOption == true)
                     {

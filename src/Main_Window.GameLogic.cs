@@ -116,33 +116,33 @@ namespace Euchre
         public void computerOrder()
         {
             bool order = false;
-            int outputVal = 0;
+            int trumpVal = 0;
             int numTrump = 0;
             int handVal = 0;
-            bool partner = false;
-            bool dealerLocal = false;
+            bool partnerDealt = false;
+            bool isDealer = false;
             if (dealer == playerNum)
-                dealerLocal = true;
-            else dealerLocal = false;
+                isDealer = true;
+            else isDealer = false;
             if (players[playerNum - 1].getPartner() == dealer)
-                partner = true;
-            else partner = false;
+                partnerDealt = true;
+            else partnerDealt = false;
             upCard.setEuchreValue(upCard.suit, 0);
             for (int i = 0; i < players[playerNum - 1].numOfCards; i++)
                 players[playerNum - 1].getCard(i).setEuchreValue(upCard.suit, 0);
 
             findTrump(playerNum);
-            outputVal = players[playerNum - 1].getTrumpValue(upCard.suit);
+            trumpVal = players[playerNum - 1].getTrumpValue(upCard.suit);
 
             findTrump(playerNum);
             numTrump = players[playerNum - 1].countSuit(upCard.suit, upCard.suit);
             if (trumpHas[LEFT])
                 numTrump++;
-            handVal = players[playerNum - 1].getHandValue(upCard.suit) - outputVal;
+            handVal = players[playerNum - 1].getHandValue(upCard.suit) - trumpVal;
 
-            if(dealerLocal)
+            if(isDealer)
             {
-                outputVal += upCard.getEuchreValue();
+                trumpVal += upCard.getEuchreValue();
                 numTrump++;
                 if (upCard.value == 11)
                     trumpHas[RIGHT] = true;
@@ -158,10 +158,10 @@ namespace Euchre
                     trumpHas[NINE] = true;
             }
 
-            if (dealerLocal && numTrump != 5)
+            if (isDealer && numTrump != 5)
                 handVal -= players[playerNum - 1].getCard(players[playerNum - 1].getLowestCard(upCard.suit, upCard.suit)).value;
-            else if (dealerLocal)
-                outputVal -= players[playerNum - 1].getCard(players[playerNum - 1].getLowestCard(upCard.suit, upCard.suit)).getEuchreValue();
+            else if (isDealer)
+                trumpVal -= players[playerNum - 1].getCard(players[playerNum - 1].getLowestCard(upCard.suit, upCard.suit)).getEuchreValue();
 
             int numLeftBowers = 0;
             for (int j = 0; j < players[playerNum - 1].numOfCards; j++)
@@ -172,17 +172,17 @@ namespace Euchre
             }
             if (((numTrump >= 4) || trumpHas[RIGHT] || trumpHas[LEFT] || (numLeftBowers != 0)) )
             {
-                if (!players[playerNum - 1].human && (outputVal > 54 && numTrump > 2) && ((outputVal > 62) || ((outputVal > 58) && (handVal >= 27))))
+                if (!players[playerNum - 1].human && (trumpVal > 54 && numTrump > 2) && ((trumpVal > 62) || ((trumpVal > 58) && (handVal >= 27))))
                 {
-                    if (partner || dealerLocal)
+                    if (partnerDealt || isDealer)
                         order = true;
                 }
-                if (!players[playerNum - 1].human && ((outputVal > 65) || ((outputVal > 62) && (handVal >= 27))))
+                if (!players[playerNum - 1].human && ((trumpVal > 65) || ((trumpVal > 62) && (handVal >= 27))))
                     order = true;
-                if (upCard.getEuchreValue() == 32 && !dealerLocal)
+                if (upCard.getEuchreValue() == 32 && !isDealer)
                 {
                     if (numTrump < 5)
-                        if (numTrump >= 4 && partner != false)
+                        if (numTrump >= 4 && partnerDealt != false)
                         {
                             order = false;
                         }

@@ -57,25 +57,25 @@ namespace Euchre
                     } 
                 } 
                 //find the card numbers in the singleton suits 
-                for (int suitNum = 0; suitNum < players[playerNum - 1].numOfCards; suitNum++) 
+                for (int cardIndex = 0; cardIndex < players[playerNum - 1].numOfCards; cardIndex++) 
                 { 
-                    for (int suitSwitch = 0; suitSwitch < 4; suitSwitch++) 
+                    for (int suitIndex = 0; suitIndex < 4; suitIndex++) 
                     { 
-                        if (suit[suitSwitch] == 1 && suitPlay[suitNum] == suitSwitch && suitSwitch != thisTrump - 1) 
+                        if (suit[suitIndex] == 1 && suitPlay[cardIndex] == suitIndex && suitIndex != thisTrump - 1) 
                         { 
                             if (count == 0) 
                             { 
-                                firstCard = suitNum; 
+                                firstCard = cardIndex; 
                                 count++; 
                             } 
                             else if (count == 1) 
                             { 
-                                secondCard = suitNum; 
+                                secondCard = cardIndex; 
                                 count++; 
                             } 
                             else 
                             { 
-                                thirdCard = suitNum; 
+                                thirdCard = cardIndex; 
                             } 
                         } 
                     } 

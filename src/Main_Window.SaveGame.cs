@@ -73,13 +73,13 @@ namespace Euchre
 
 			Refresh ();
 
-			DialogResult r = MessageBox.Show ("A save game has been detected. Would you like to load your saved game?\n\n" +
+			DialogResult dialog = MessageBox.Show ("A save game has been detected. Would you like to load your saved game?\n\n" +
 				"NOTE: Your save file will be deleted!\nIf you do not wish to continue your saved game now, and would like to return to it later, select “Yes” and then save and exit again.\n\n" +
 				"NOTE: If you decide not to load your game, any current win streak will be reset. This could affect achievements.", "Load Game",
 				MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
-			if (r == DialogResult.Yes)
+			if (dialog == DialogResult.Yes)
 				loading = true;
-			else if (r == DialogResult.No) {
+			else if (dialog == DialogResult.No) {
 				team1CurStreak = 0;
 				writeStreaks ();
 				clearTempStats ();

@@ -2658,7 +2658,7 @@ namespace Euchre {
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Statistics";
-			this.Load += new System.EventHandler(this.dispStats_Load);
+			this.Load += new System.EventHandler(this.Stats_Load);
 			this.t1Box.ResumeLayout(false);
 			this.t1Box.PerformLayout();
 			this.player3Stats.ResumeLayout(false);
@@ -3499,7 +3499,7 @@ namespace Euchre {
 			this.Refresh();
 		}
 
-		private void dispStats_Load(object sender, System.EventArgs e) {
+		private void Stats_Load(object sender, System.EventArgs e) {
 			t1GamesBox.Text = t1Games;
 			t2GamesBox.Text = t2Games;
 			t1PointsBox.Text = t1Points;
