@@ -170,6 +170,7 @@ namespace Euchre
                 hotStreakDesc.Enabled = false;
                 hotStreakDesc.Text = "- Unlock \"Success!\" to display this achievement";
                 hotStreakNote.Enabled = false;
+                hotStreakNote.Visible = false;
                 oddsLabel.Enabled = false;
                 oddsDesc.Enabled = false;
                 oddsNote.Enabled = false;
@@ -191,6 +192,7 @@ namespace Euchre
                 winningDesc.Enabled = false;
                 winningDesc.Text = "- Unlock \"Hot Streak!\" to display this achievement";
                 winningNote.Enabled = false;
+                winningNote.Visible = false;
                 ninesLabel.Enabled = false;
                 ninesDesc.Enabled = false;
                 ninesNote.Enabled = false;

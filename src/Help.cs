@@ -48,38 +48,47 @@ namespace Euchre
 
             STDLink.AutoSize = true;
             STDLink.Text = "Stick the Dealer";
+            STDLink.LinkClicked -= new LinkLabelLinkClickedEventHandler(STDLink_LinkClicked);
             STDLink.LinkClicked += new LinkLabelLinkClickedEventHandler(STDLink_LinkClicked);
 
             bauerLink.AutoSize = true;
             bauerLink.Text = "Bauers";
+            bauerLink.LinkClicked -= new LinkLabelLinkClickedEventHandler(bauerLink_LinkClicked);
             bauerLink.LinkClicked += new LinkLabelLinkClickedEventHandler(bauerLink_LinkClicked);
 
             chooseCardLink.AutoSize = true;
             chooseCardLink.Text = "Choosing a Card";
+            chooseCardLink.LinkClicked -= new LinkLabelLinkClickedEventHandler(chooseCardLink_LinkClicked);
             chooseCardLink.LinkClicked += new LinkLabelLinkClickedEventHandler(chooseCardLink_LinkClicked);
 
             scoringLink.AutoSize = true;
             scoringLink.Text = "Scoring";
+            scoringLink.LinkClicked -= new LinkLabelLinkClickedEventHandler(scoringLink_LinkClicked);
             scoringLink.LinkClicked += new LinkLabelLinkClickedEventHandler(scoringLink_LinkClicked);
 
             aloneLink.AutoSize = true;
             aloneLink.Text = "Alone Hands";
+            aloneLink.LinkClicked -= new LinkLabelLinkClickedEventHandler(aloneLink_LinkClicked);
             aloneLink.LinkClicked += new LinkLabelLinkClickedEventHandler(aloneLink_LinkClicked);
 
             cardRankLink.AutoSize = true;
             cardRankLink.Text = "Card Ranking";
+            cardRankLink.LinkClicked -= new LinkLabelLinkClickedEventHandler(cardRankLink_LinkClicked);
             cardRankLink.LinkClicked += new LinkLabelLinkClickedEventHandler(cardRankLink_LinkClicked);
 
             leaderLink.AutoSize = true;
             leaderLink.Text = "leader";
+            leaderLink.LinkClicked -= new LinkLabelLinkClickedEventHandler(leaderLink_LinkClicked);
             leaderLink.LinkClicked += new LinkLabelLinkClickedEventHandler(leaderLink_LinkClicked);
 
             followSuitLink.AutoSize = true;
             followSuitLink.Text = "follow suit";
+            followSuitLink.LinkClicked -= new LinkLabelLinkClickedEventHandler(followSuitLink_LinkClicked);
             followSuitLink.LinkClicked += new LinkLabelLinkClickedEventHandler(followSuitLink_LinkClicked);
 
             playingOffLink.AutoSize = true;
             playingOffLink.Text = "playing off";
+            playingOffLink.LinkClicked -= new LinkLabelLinkClickedEventHandler(playingOffLink_LinkClicked);
             playingOffLink.LinkClicked += new LinkLabelLinkClickedEventHandler(playingOffLink_LinkClicked);
 
             TreeNode tn = treeView1.SelectedNode;

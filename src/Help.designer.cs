@@ -202,8 +202,8 @@ namespace Euchre {
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(664, 572);
-            this.Controls.Add(this.textBox);
             this.Controls.Add(this.CancelButton);
+            this.Controls.Add(this.textBox);
             this.Controls.Add(this.treeView1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;

@@ -847,7 +847,7 @@ namespace Euchre
                             //updates stuck statistic
                             if (stuck)
                             {
-                                t14PointSTD++;
+                                t24PointSTD++;
                                 if (caller == 2)
                                 {
                                     p24PointSTD++;

@@ -76,6 +76,7 @@ namespace Euchre
                             else 
                             { 
                                 thirdCard = cardIndex; 
+                                count++; 
                             } 
                         } 
                     } 

@@ -531,7 +531,7 @@ namespace Euchre
 					MessageBox.Show ("You unlocked a new achievement!\n\"Complete Shutout\"", "Achievement Unlocked", MessageBoxButtons.OK, MessageBoxIcon.Information,
 						MessageBoxDefaultButton.Button1);
 				}
-				if ((comebackSetup) && (playTo == 10)) {
+				if ((!comebackAch) && (comebackSetup) && (playTo == 10)) {
 					comebackAch = true;
 					writeAch ();
 					MessageBox.Show ("You unlocked a new achievement!\n\"Comeback Kid\"", "Achievement Unlocked", MessageBoxButtons.OK, MessageBoxIcon.Information,

@@ -101,6 +101,15 @@ namespace Euchre.Tests
                 Assert.Equal(4, driver.Get<int>("team1Score"));
                 Assert.Contains("You unlocked a new achievement!\n\"Who Needs a Partner?\"", driver.Messages);
                 Assert.Equal("True", File.ReadAllLines(driver.File("list.eal"))[0]);
+
+                // player 2, stuck, goes alone and takes all five tricks: a team 2 statistic
+                driver.Set("caller", 2);
+                driver.Set("stuck", true);
+                driver.Set("alone", true);
+                driver.Set("team2Tricks", 5);
+                driver.Window.MW_handEnd(null, System.EventArgs.Empty);
+                Assert.Equal(1, driver.Get<int>("t24PointSTD"));
+                Assert.Equal(0, driver.Get<int>("t14PointSTD"));
             });
         }
 
@@ -240,6 +249,18 @@ namespace Euchre.Tests
 
                 Assert.True((bool)typeof(Main_Window).GetMethod("partnerPlayedOff", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(driver.Window, new object[] { 2 }));
                 Assert.Equal(3, driver.Get<int>("cardNum"));
+
+                // three single-card side suits: the one its partner played off goes
+                partnerOff[0] = false;
+                partnerOff[1] = false;
+                partnerOff[3] = true;
+                hand = new[] { new EuchreCard(2, 9, false), new EuchreCard(2, 13, false), new EuchreCard(1, 12, false), new EuchreCard(3, 10, false), new EuchreCard(4, 14, false) };
+                for (int i = 0; i < 5; i++)
+                {
+                    hand[i].setEuchreValue(2, 0);
+                    driver.Player(2).setHand(i, hand[i]);
+                }
+                Assert.Equal(4, typeof(Main_Window).GetMethod("shortSuit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(driver.Window, new object[] { 2, 2 }));
             });
         }
 
@@ -310,6 +331,14 @@ namespace Euchre.Tests
                 }
                 Assert.False(driver.Get<bool>("currentGame"));
                 Assert.False(driver.Get<ToolStripMenuItem>("saveGameToolStripMenuItem").Enabled);
+
+                // an achievement already unlocked is not unlocked again
+                driver.Set("comebackAch", true);
+                driver.Set("comebackSetup", true);
+                driver.Set("team1Score", 10);
+                int shown = driver.Messages.Count;
+                driver.Window.MW_gameEnd(null, System.EventArgs.Empty);
+                Assert.DoesNotContain("You unlocked a new achievement!\n\"Comeback Kid\"", driver.Messages.Skip(shown));
             });
         }
 
@@ -361,12 +390,15 @@ namespace Euchre.Tests
             {
                 driver.Start();
                 string rules = null, about = null;
+                bool cancelOnTop = false;
                 driver.OnDialog = form =>
                 {
                     TreeView topics = (TreeView)form.Controls.Find("treeView1", true)[0];
                     topics.SelectedNode = topics.Nodes[0].Nodes[0];
                     rules = form.Controls.Find("textBox", true)[0].Text;
-                    form.Close();
+                    Control cancel = form.Controls.Find("CancelButton", true)[0];
+                    cancelOnTop = cancel == form.GetChildAtPoint(new System.Drawing.Point(cancel.Left + cancel.Width / 2, cancel.Top + cancel.Height / 2));
+                    WindowDriver.Press(form, "CancelButton");
                 };
                 driver.Click("displayRulesToolStripMenuItem");
                 driver.OnDialog = form =>
@@ -377,6 +409,7 @@ namespace Euchre.Tests
                 driver.Click("aboutToolStripMenuItem");
 
                 Assert.False(string.IsNullOrEmpty(rules));
+                Assert.True(cancelOnTop);
                 Assert.Equal("GUI Euchre", about);
             });
         }

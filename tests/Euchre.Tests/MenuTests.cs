@@ -115,17 +115,19 @@ namespace Euchre.Tests
                 Directory.CreateDirectory(Path.Combine(driver.Root, "Euchre"));
                 File.WriteAllText(driver.File("list.eal"), "True\nTrue\n");
                 driver.Start();
-                bool unlocked = false;
+                bool unlocked = false, hintShown = true;
                 driver.OnDialog = form =>
                 {
                     unlocked = form.Controls.Find("aloneLabel", true)[0].Enabled;
                     driver.Answers.Enqueue(DialogResult.Yes);
                     WindowDriver.Press(form, "clearButton");
+                    hintShown = form.Controls.Find("hotStreakNote", true)[0].Visible;
                     WindowDriver.Press(form, "OKButton");
                 };
                 driver.Click("acheivementsToolStripMenuItem");
 
                 Assert.True(unlocked);
+                Assert.False(hintShown);
                 Assert.All(File.ReadAllLines(driver.File("list.eal")), line => Assert.Equal("False", line));
                 Assert.False(driver.Get<bool>("successAch"));
             });
